@@ -1,0 +1,17 @@
+using System;
+
+namespace Device_parameter
+{
+    /// <summary>
+    /// Event data for update progress reports; range is not enforced here.
+    /// </summary>
+    public class UpdateProgressEventArgs : EventArgs
+    {
+        public int Percentage;
+
+        public UpdateProgressEventArgs(int Percentage)
+        {
+            this.Percentage = Percentage;
+        }
+    }
+}
