@@ -2,6 +2,8 @@ using System;
 
 namespace Device_parameter
 {
+    public delegate void UpdateProgressEventHandler(object sender, UpdateProgressEventArgs e);
+
     /// <summary>
     /// Event data for update progress reports; range is not enforced here.
     /// </summary>

@@ -4,10 +4,6 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using V_DC_101x_V_1_x.Usb___Modbus_of_Device;
 using Device_parameter;
-using MIVENIX.Communication;
-using MIVENIX.CRC;
-using MIVENIX.Constant;
-using MIVENIX;
 
 namespace V_DC_101x_V_1_x
 {

@@ -4,9 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using V_DC_101x_V_1_x;
-using Easy_Trak_Generator_V_1._0;
 
-using V_DC_101x_V_1_x.Communicate;
+using Communicate;
 using System.Data.SqlClient;
 using System.Data;
 using System.IO.Ports;

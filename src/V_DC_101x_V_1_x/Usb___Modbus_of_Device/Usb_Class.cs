@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using V_DC_101x_V_1_x.Communicate;
-using V_DC_101x_V_1_x.Device_parameter;
+using Communicate;
+using Device_parameter;
 using System.IO.Ports;
 
 namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device

@@ -1,0 +1,14 @@
+using Communicate;
+using Xunit;
+
+namespace tests
+{
+    public class CommunicationTests
+    {
+        [Fact]
+        public void Placeholder()
+        {
+            Assert.NotNull(new Communication());
+        }
+    }
+}
