@@ -550,7 +550,7 @@ namespace V_DC_101x_V_1_x {
             this.chk_Oil_Sensor.AutoSize = true;
             this.chk_Oil_Sensor.Font = new Font("Cambria", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.chk_Oil_Sensor.Location = new Point(1056, 86);
-            this.chk_Oil_Sensor.Name = "chk_Oil_Sensor";
+            this.chk_Oil_Sensor.Name = "chk_OIL_SENSOR_TYPE";
             this.chk_Oil_Sensor.Size = new Size(68, 19);
             this.chk_Oil_Sensor.TabIndex = 113;
             this.chk_Oil_Sensor.Text = "Disable";
