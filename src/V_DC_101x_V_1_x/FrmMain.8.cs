@@ -76,7 +76,6 @@ namespace V_DC_101x_V_1_x
             toolusbParity.SelectedIndex = 0;
             toolusbStopbit.SelectedIndex = 0;
             toolusbDATABIT.SelectedIndex = toolusbDATABIT.Items.IndexOf("8");
-            Connection.DeviceID = Convert.ToInt32(toolStripTxtDeviceID.Text);
             _portList.RefreshPorts();
         }
 
@@ -89,7 +88,7 @@ namespace V_DC_101x_V_1_x
             {
                 BeginInvoke((MethodInvoker)delegate
                 {
-                    toolStripProgressBar1.Value = Math.Max(toolStripProgressBar1.Minimum, Math.Min(toolStripProgressBar1.Maximum, e.Percentage));
+                    toolStripProgressBar1.Value = e.Percentage;
                 });
             }
             catch
