@@ -79,8 +79,9 @@ namespace V_DC_101x_V_1_x
 
         /// <summary>
         /// Copies the identity fields between the form and _edit: selopt 0 fills the text boxes,
-        /// selopt 1 reads them back into _edit, and any other value does nothing. Returns an error
-        /// message, or an empty string on success.
+        /// selopt 1 reads them back into _edit, selopt 2 keeps _edit as the connected device's
+        /// details and shows its name and version, and any other value does nothing. Returns an
+        /// error message, or an empty string on success.
         /// </summary>
         string Device_Detail(ref Device_detail _edit, int selopt)
         {
@@ -119,6 +120,15 @@ namespace V_DC_101x_V_1_x
                             _edit.Product_Name = divconfg_txt_productName.Text;
                             _edit.Version = divconfg_txt_Version.Text;
                             _edit.Location = divconfg_txt_Location.Text;
+                        }
+
+                        // Keep, without the NUL padding of a Modbus reply, for file names and headers
+                        if (selopt == 2)
+                        {
+                            _edit.Product_Name = _edit.Product_Name.TrimEnd('\0');
+                            _edit.Version = _edit.Version.TrimEnd('\0');
+                            _device_details = _edit;
+                            txtsoftwarename.Text = "Software : " + _edit.Product_Name + " " + _edit.Version;
                         }
                     }
                     catch (Exception X)
@@ -167,6 +177,7 @@ namespace V_DC_101x_V_1_x
                     }
                 }
                 if (err == "") err = Device_Detail(ref temp_dev, 0);
+                if (err == "") err = Device_Detail(ref temp_dev, 2);
                 if (err == "") err = "Successfully Read from Device.";
                 Status(err);
                 ForStillworking(0);

@@ -114,7 +114,9 @@ namespace V_DC_101x_V_1_x
         }
 
         /// <summary>
-        /// 1 marks the form busy while a job runs (menu and tabs locked), 0 frees it again.
+        /// 1 marks the form busy while a job runs (menu and the tabs' buttons locked), 0 frees it
+        /// again. The tabs stay enabled: the Edit tab's rules read their inputs' Enabled while a
+        /// job fills them.
         /// </summary>
         private void ForStillworking(int val)
         {
@@ -127,7 +129,10 @@ namespace V_DC_101x_V_1_x
                 }
                 bool idle = val == 0;
                 menuStrip1.Enabled = idle;
-                tabControl1.Enabled = idle;
+                foreach (Button b in new Button[] { Disp_btnRead, edit_btnImport, Edit_btnupload, Edit_btnClear, Edit_btnSaveinPC,
+                    Edit_btnSelect_Bin, fault_btnread, Event_btnread, RTCnPass_Buttonread, RTCnPass_btnSystemsettimne,
+                    pass_btn_update, divconfg_btn_import, divconfg_btn_Update, divconfg_btn_Updateserialno, rtc_Btn_clearall })
+                    b.Enabled = idle;
                 Cursor = idle ? Cursors.Default : Cursors.WaitCursor;
             }
             catch
@@ -146,6 +151,7 @@ namespace V_DC_101x_V_1_x
         {
             Connection.Pname = toolusbPort.Text;
             SelectTool_Usb.Text = Connection.Pname;
+            divconfg_btn_import_Click(sender, e);
         }
 
         private void toolStripbaurdrate_SelectedIndexChanged(object sender, EventArgs e)
