@@ -25,6 +25,7 @@ namespace tests
             Connection.DeviceID = 1;
             form.Show();
             Pump(() => true);
+            Ctl<ToolStripStatusLabel>("lblMessage").Text = "";
             Ctl<ToolStripComboBox>("toolusbPort").SelectedItem = "/dev/ttyUSB-DGC";
             Pump(() => Status != "" && Ctl<MenuStrip>("menuStrip1").Enabled); // choosing the port reads the device details
         }
@@ -103,7 +104,7 @@ namespace tests
             Assert.Equal(1, Ctl<int>("SelOption"));
             software.Text = "";
             Call("toolStripusbport_SelectedIndexChanged", null, EventArgs.Empty);
-            Pump(() => software.Text != "");
+            Pump(() => software.Text != "" && Ctl<MenuStrip>("menuStrip1").Enabled);
             Assert.Equal("Software : Genset Controller V1.00.5", software.Text); // the Modbus reply's NUL padding dropped
             Ctl<ToolStripComboBox>("toolusbParity").SelectedItem = "Even";
             Assert.Equal("Even", Connection.Pbit);
