@@ -82,6 +82,24 @@ namespace tests
         }
 
         [Fact]
+        public void Recording_OverAnExistingFile_StartsTheWorkbookThenAppendsEachReading()
+        {
+            File.WriteAllText(stem + ".xlsx", "an earlier file");
+            var reading = new Display_para();
+            reading.Pressure.PresentString = "3.50 Kg/cm^(2)";
+
+            files.GenerateDashBoard(stem + ".xlsx", reading);
+            files.GenerateDashBoard(stem + ".xlsx", reading);
+
+            using (var book = new ExcelPackage(new FileInfo(stem + ".xlsx")))
+            {
+                var sheet = book.Workbook.Worksheets["Recording"];
+                Assert.Equal("Rec Time", sheet.Cells[1, 1].Text);
+                Assert.Equal(new[] { "3.50 Kg/cm^(2)", "3.50 Kg/cm^(2)" }, new[] { sheet.Cells[2, 5].Text, sheet.Cells[3, 5].Text });
+            }
+        }
+
+        [Fact]
         public void SettingsWorkbook_ListsEverySettingWithItsValueAndUnit()
         {
             var s = Filled();

@@ -285,6 +285,22 @@ namespace tests
         }
 
         [Fact]
+        public void FormCopies_FromAWorkerAfterTheFormIsClosed_ReturnAnError()
+        {
+            form.Dispose();
+            string[] results = new string[2];
+            Thread worker = new Thread(() =>
+            {
+                results[0] = (string)Call("Device_Detail", new Device_parameter.Device_detail(), 1);
+                results[1] = (string)Call("DeviceSetting", new Device_parameter.EditClass_para(), 1);
+            });
+            worker.Start();
+            worker.Join();
+
+            Assert.DoesNotContain("", results);
+        }
+
+        [Fact]
         public void GenerateReport_WritesTheCombinedWorkbook()
         {
             string file = Path.Combine(Path.GetTempPath(), "dgc-report-" + Guid.NewGuid() + ".xlsx");

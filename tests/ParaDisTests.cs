@@ -52,6 +52,8 @@ namespace tests
         [InlineData(false, 4, 10, 1234.5, "00 00 30 39")] // RS-485: int32 big-endian
         [InlineData(true, 2, 1, 1500.0, "DC 05")] // div 1 and no raw value yet: the shown value is sent
         [InlineData(false, 4, 1, 247.0, "00 00 00 F7")]
+        [InlineData(true, 4, 10, 1234.5, "39 30 00 00")] // USB: int32 little-endian, as it is read
+        [InlineData(true, 2, 100, 0.29, "1D 00")] // 0.29 x 100 falls just below 29 in floating point
         public void Long_EncodesShownValueTimesDivInTheLinkByteOrder(bool usb, int bytes, int div, double shown, string wire)
         {
             var p = Long(bytes, div);
@@ -120,12 +122,15 @@ namespace tests
             for (int bit = 0; bit < 32; bit++)
             {
                 var flag = new Para_Dis { type = "Bit", USBnobyts = 4, RS485nobyts = 4, Bit_Pos = bit };
-                int i = 0;
+                for (int poll = 0; poll < 2; poll++) // the same flag decoded again, as on every poll
+                {
+                    int i = 0;
 
-                Decode(flag, usb, ref i, data);
+                    Decode(flag, usb, ref i, data);
 
-                Assert.Equal(0, i);
-                Assert.Equal((word >> bit) & 1, (uint)flag.Presentlong);
+                    Assert.Equal(0, i);
+                    Assert.Equal((word >> bit) & 1, (uint)flag.Presentlong);
+                }
             }
         }
 

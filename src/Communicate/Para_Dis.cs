@@ -86,27 +86,27 @@ namespace Communicate
 
                     // Bit_Pos counts from the least significant bit of the 32-bit word. In
                     // big-endian order that word's low byte is the last one, so positions 0-7 read
-                    // byte 3.
+                    // byte 3. Bit_Index is the position in the 8-character binary string, so
+                    // Bit_Pos stays as it is for the next decode of the same object.
+                    int Bit_Index = Bit_Pos;
                     if (Bit_Pos < 8)
                     {
-                        // Bit_Pos is overwritten with an index into the 8-character binary string,
-                        // so a second decode of the same object reads a different bit.
-                        Bit_Pos = 7 - Bit_Pos;
+                        Bit_Index = 7 - Bit_Pos;
                         Presentlong = d;
                     }
                     else if (Bit_Pos < 16)
                     {
-                        Bit_Pos = 15 - Bit_Pos;
+                        Bit_Index = 15 - Bit_Pos;
                         Presentlong = c;
                     }
                     else if (Bit_Pos < 24)
                     {
-                        Bit_Pos = 23 - Bit_Pos;
+                        Bit_Index = 23 - Bit_Pos;
                         Presentlong = b;
                     }
                     else if (Bit_Pos < 32)
                     {
-                        Bit_Pos = 31 - Bit_Pos;
+                        Bit_Index = 31 - Bit_Pos;
                         Presentlong = a;
                     }
 
@@ -114,7 +114,7 @@ namespace Communicate
                     // and bit 2 gives index 5, which is '1'.
                     string n = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
                     char[] binary = n.ToCharArray();
-                    Presentlong = binary[Bit_Pos] == '0' ? 0 : 1;
+                    Presentlong = binary[Bit_Index] == '0' ? 0 : 1;
 
                     // A bit field does not use up its word; this undoes the +4 below so the next
                     // field reads the same four bytes.
@@ -244,30 +244,31 @@ namespace Communicate
                     long c = recive[i + 1];
                     long d = recive[i + 0];
 
+                    int Bit_Index = Bit_Pos;
                     if (Bit_Pos < 8)
                     {
-                        Bit_Pos = 7 - Bit_Pos;
+                        Bit_Index = 7 - Bit_Pos;
                         Presentlong = d;
                     }
                     else if (Bit_Pos < 16)
                     {
-                        Bit_Pos = 15 - Bit_Pos;
+                        Bit_Index = 15 - Bit_Pos;
                         Presentlong = c;
                     }
                     else if (Bit_Pos < 24)
                     {
-                        Bit_Pos = 23 - Bit_Pos;
+                        Bit_Index = 23 - Bit_Pos;
                         Presentlong = b;
                     }
                     else if (Bit_Pos < 32)
                     {
-                        Bit_Pos = 31 - Bit_Pos;
+                        Bit_Index = 31 - Bit_Pos;
                         Presentlong = a;
                     }
 
                     string n = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
                     char[] binary = n.ToCharArray();
-                    Presentlong = binary[Bit_Pos] == '0' ? 0 : 1;
+                    Presentlong = binary[Bit_Index] == '0' ? 0 : 1;
 
                     i = i - 4;
                 }
@@ -285,8 +286,7 @@ namespace Communicate
         }
 
         /// <summary>
-        /// Builds USB write data. Four-byte longs here are written most significant byte first,
-        /// while two-byte values are written low byte first.
+        /// Builds USB write data. Like the USB decoder, numbers are written low byte first.
         /// </summary>
         public void USB_Long_Array_add(ref byte[] val)
         {
@@ -297,10 +297,10 @@ namespace Communicate
                     Long_Multi_by_divide();
 
                     Array.Resize(ref val, val.Length + 4);
-                    val[val.Length - 4] = (byte)((Presentlong >> 24) & 0xff);
-                    val[val.Length - 3] = (byte)((Presentlong >> 16) & 0xff);
-                    val[val.Length - 2] = (byte)((Presentlong >> 8) & 0xff);
-                    val[val.Length - 1] = (byte)((Presentlong) & 0xff);
+                    val[val.Length - 4] = (byte)((Presentlong) & 0xff);
+                    val[val.Length - 3] = (byte)((Presentlong >> 8) & 0xff);
+                    val[val.Length - 2] = (byte)((Presentlong >> 16) & 0xff);
+                    val[val.Length - 1] = (byte)((Presentlong >> 24) & 0xff);
                 }
 
                 if (type.ToUpper() == "DATE" || type.ToUpper() == "D")
@@ -358,8 +358,8 @@ namespace Communicate
         }
 
         /// <summary>
-        /// Reverses Long_divide: 12.34 with div 100 gives 1234. The cast drops the fraction rather
-        /// than rounding.
+        /// Reverses Long_divide: 12.34 with div 100 gives 1234. The product is rounded, so 0.29
+        /// with div 100 gives 29 even though the floating-point product is just below it.
         /// </summary>
         public void Long_Multi_by_divide()
         {
@@ -367,7 +367,7 @@ namespace Communicate
                 div = 1;
 
             if (div > 1)
-                Presentlong = (Int64)(PresentFloat * div);
+                Presentlong = (Int64)Math.Round(PresentFloat * div);
 
             // -1 is the unset marker for Presentlong; it is then filled from the float, which
             // covers div 1, where the line above is skipped.
@@ -539,7 +539,7 @@ namespace Communicate
                         {
                             try
                             {
-                                string NEW = txt.Text + e.KeyChar.ToString();
+                                string NEW = txt.Text.Insert(txt.SelectionStart, e.KeyChar.ToString());
 
                                 string[] TMP = NEW.Split('.');
                                 if (TMP.Length == 2 && e.KeyChar != 8)
@@ -593,11 +593,12 @@ namespace Communicate
 
 
 
-                            if (Convert.ToDouble(val) >= Min && Convert.ToDouble(val) <= Max)
+                            double num;
+                            if (double.TryParse(val, out num) && num >= Min && num <= Max)
                                 return;
 
-                            // An out-of-range value is replaced by the scaled minimum and focus
-                            // goes back to the box.
+                            // An out-of-range or unreadable value, such as a lone ".", is replaced
+                            // by the scaled minimum and focus goes back to the box.
                             MessageBox.Show("Please enter correct value in range " + Min.ToString(format) + " to " + Max.ToString(format) + " .");
 
                             txt.Text = Min.ToString(format);
@@ -650,7 +651,7 @@ namespace Communicate
                         {
                             try
                             {
-                                string NEW = txt.Text + e.KeyChar.ToString();
+                                string NEW = txt.Text.Insert(txt.SelectionStart, e.KeyChar.ToString());
 
                                 string[] TMP = NEW.Split('.');
                                 if (TMP.Length == 2 && e.KeyChar != 8)
@@ -698,7 +699,8 @@ namespace Communicate
                             }
 
 
-                            if (Convert.ToDouble(val) >= Min && Convert.ToDouble(val) <= Max)
+                            double num;
+                            if (double.TryParse(val, out num) && num >= Min && num <= Max)
                                 return;
 
                             MessageBox.Show("Please enter correct value in range " + Min.ToString(format) + " to " + Max.ToString(format) + " .");

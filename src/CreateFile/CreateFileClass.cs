@@ -27,8 +27,8 @@ namespace CreateFile
 
         /// <summary>
         /// Row cursor for the recording sheet. It lives for as long as the instance, so each call
-        /// appends one row below the previous one. It goes back to 1 only when the target file does
-        /// not exist yet.
+        /// appends one row below the previous one. It goes back to 1 only when a new workbook is
+        /// started.
         /// </summary>
         int DAshPDFrowinc = 1;
         /// <summary>
@@ -43,9 +43,9 @@ namespace CreateFile
         int DAshPDFCol = 0;
 
         /// <summary>
-        /// Kept between calls so rows can be appended. It is created only when the target file is
-        /// missing; otherwise the package already held in memory is written again, and the file on
-        /// disk is not read.
+        /// Kept between calls so rows can be appended. It is created when the target file is
+        /// missing or no package is held yet; otherwise the package already held in memory is
+        /// written again. The file on disk is not read.
         /// </summary>
         ExcelPackage _DashboardExcelPackage;
 
@@ -73,9 +73,11 @@ namespace CreateFile
                 // the in-memory package is left unchanged.
                 if (Filename == "")
                     return;
-                // A missing file starts a new workbook with a single "Recording" sheet. This same
-                // check is repeated below to decide whether to write the header row.
-                if (!File.Exists(Filename))
+                // A missing file, or a first recording over an existing one, starts a new workbook
+                // with a single "Recording" sheet. newbook decides below whether to write the
+                // header row.
+                bool newbook = !File.Exists(Filename) || _DashboardExcelPackage == null;
+                if (newbook)
                 {
                     _DashboardExcelPackage = new ExcelPackage();
                     _DashboardExcelPackage.Workbook.Worksheets.Add("Recording"); ;
@@ -87,10 +89,10 @@ namespace CreateFile
                 // The protection flag is set again on every call. The saved sheet is protected
                 // against edits in Excel.
                 worksheet.Protection.IsProtected = true;
-                // The header row is written only for a new file, so the column layout is fixed by
-                // the first call. Header widths are 4 for time, 3 for each of the nine readings,
+                // The header row is written only for a new workbook, so the column layout is fixed
+                // by the first call. Header widths are 4 for time, 3 for each of the nine readings,
                 // and 8 each for faults and warnings: 4 + 27 + 16 = 47 columns.
-                if (!File.Exists(Filename))
+                if (newbook)
                 {
                     // The header always goes in row 1. The first data row is then row 2, because
                     // of the increment below.
@@ -560,20 +562,21 @@ namespace CreateFile
                 objBinaryWriter.Write(_binEditSetting.Presentlong.ToString());
         }
         /// <summary>
-        /// Writes the settings next to the Excel report, using the same name with ".xlsx" swapped
-        /// for ".bin". If the name has no ".xlsx", the given file itself is overwritten.
+        /// Writes the settings next to the Excel report, using the same name with its extension
+        /// changed to ".bin", whatever its case.
         /// </summary>
         public string SaveDataInBinFile(Device_parameter.EditClass_para _binEditSetting, string Filename)
         {
-            // Replace changes every ".xlsx" in the path, including any in folder names.
-            Filename = Filename.Replace(".xlsx", ".bin");
+            Filename = Path.ChangeExtension(Filename, ".bin");
             _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(10));
             string outerr = "";
             try
             {
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(20));
-                // Create replaces any existing file. If that file still carries the read-only
-                // attribute from an earlier save, the open throws and the message is returned.
+                // Create replaces any existing file. The read-only attribute from an earlier save
+                // is cleared first, or the open would throw.
+                if (File.Exists(Filename))
+                    File.SetAttributes(Filename, FileAttributes.Normal);
                 using (FileStream objFileStream = new FileStream(Filename, FileMode.Create))
                 {
                     _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(40));

@@ -139,11 +139,11 @@ namespace V_DC_101x_V_1_x
                 }
 
             }
-            catch
+            catch (Exception X)
             {
                 // An exception raised during marshalling, for example after the form is closed, is
-                // reported as success, and the caller then carries on.
-                return "";
+                // returned as the error, so the caller stops.
+                return X.Message;
             }
         }
 
@@ -312,8 +312,8 @@ namespace V_DC_101x_V_1_x
         }
 
         /// <summary>
-        /// An empty _saveInstrecording means recording to file is off. If the dialog is cancelled
-        /// while the box is checked, the previous path is kept and the box stays ticked.
+        /// An empty _saveInstrecording means recording to file is off. If the dialog is cancelled,
+        /// the box is unticked again, so it shows that nothing is recorded.
         /// </summary>
         private void rsInstchk_saverecording_CheckedChanged(object sender, EventArgs e)
         {
@@ -327,6 +327,8 @@ namespace V_DC_101x_V_1_x
                 {
                     _saveInstrecording = sfd_sheet.FileName;
                 }
+                else
+                    rsInstchk_saverecording.Checked = false;
             }
             else
                 _saveInstrecording = "";

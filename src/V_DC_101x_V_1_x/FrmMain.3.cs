@@ -492,12 +492,12 @@ namespace V_DC_101x_V_1_x
                     return "";
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Anything that escapes the inner handler also ends up here, including a failure
-                // of Invoke itself. The caller then receives an empty string, which reads the same
-                // as success.
-                return "";
+                // of Invoke itself. Its message is returned, so the caller does not read it as
+                // success.
+                return ex.Message;
             }
         }
         #endregion DeviceComm

@@ -214,7 +214,6 @@ namespace V_DC_101x_V_1_x
             {
                 while (_dispReading)
                 {
-                    // A new object for every reading: decoding a bit flag changes its Bit_Pos.
                     Display_para disp = new Display_para();
                     string err;
                     if (SelOption == 0)

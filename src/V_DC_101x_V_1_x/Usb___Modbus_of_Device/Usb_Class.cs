@@ -866,6 +866,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                     j++;
                 }
 
+                _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 ob.build_Write_USB(ref Senddata, DescNo, serialdata);
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
                 string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
@@ -875,8 +876,6 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                         if (i != null)
                             strMsg = i;
                 }
-
-                _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
             }
             catch (Exception ex)
             {
