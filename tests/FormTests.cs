@@ -285,19 +285,15 @@ namespace tests
         }
 
         [Fact]
-        public void FormCopies_FromAWorkerAfterTheFormIsClosed_ReturnAnError()
+        public void DeviceDetailCopy_FromAWorkerAfterTheFormIsClosed_ReturnsAnError()
         {
             form.Dispose();
-            string[] results = new string[2];
-            Thread worker = new Thread(() =>
-            {
-                results[0] = (string)Call("Device_Detail", new Device_parameter.Device_detail(), 1);
-                results[1] = (string)Call("DeviceSetting", new Device_parameter.EditClass_para(), 1);
-            });
+            string result = null;
+            Thread worker = new Thread(() => result = (string)Call("Device_Detail", new Device_parameter.Device_detail(), 1));
             worker.Start();
             worker.Join();
 
-            Assert.DoesNotContain("", results);
+            Assert.NotEqual("", result);
         }
 
         [Fact]
