@@ -3,7 +3,7 @@ namespace V_DC_101x_V_1_x
 
     partial class FrmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeDashboardLayout()
         {this.rsdisplbl_Fault_FOwarn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.rsdisplbl_Fault_FOwarn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rsdisplbl_Fault_FOwarn.Location = new System.Drawing.Point(10, 28);

@@ -990,12 +990,12 @@ namespace V_DC_101x_V_1_x
             // 
             rsdisplbl_Fault_FOwarn.AutoSize = true;
             rsdisplbl_Fault_FOwarn.BackColor = System.Drawing.Color.Transparent;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
+            InitializeDashboardLayout();
+            InitializeLlopOilGrids();
+            InitializeOilHwtFuelGrids();
+            InitializeFuelGridEngineTab();
+            InitializeTripsAnnunciation();
+            InitializeHistoryRtcTabs();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -12,7 +12,7 @@ namespace V_DC_101x_V_1_x
         /// Lays out fuel calibration and engine protection controls; "&amp;&amp;" displays one
         /// ampersand.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFuelGridEngineTab()
         {
             Edit_Unit_FUEL_V6.Name = "Edit_Unit_FUEL_V6";
             Edit_Unit_FUEL_V6.Size = new System.Drawing.Size(15, 12);

@@ -9,7 +9,7 @@ namespace V_DC_101x_V_1_x
         /// <summary>
         /// Runs last, since it resumes suspended layout and finishes both grids' initialisation.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeHistoryRtcTabs()
         {
 
             this.label59.Text = "Annuciation Block";

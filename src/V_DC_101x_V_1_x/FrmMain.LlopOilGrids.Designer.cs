@@ -7,7 +7,7 @@ namespace V_DC_101x_V_1_x {
         /// <summary>
         /// Lays out the ten-row R/V calibration grids; every field's unit label reads "%".
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializeLlopOilGrids() {
             this.LLOPpanel4.Controls.Add((Control)this.Edit_Unit_LLOP_V10);
             this.LLOPpanel4.Controls.Add((Control)this.Edit_LLOP_V10);
             this.LLOPpanel4.Controls.Add((Control)this.label118);

@@ -6,10 +6,10 @@ namespace V_DC_101x_V_1_x {
     public partial class FrmMain : Form {
         /// <summary>
         /// Finishes the OIL grid and lays out the HWT and fuel grids of the System Sensor tab.
-        /// Part3 begins Edit_Unit_OIL_V4 and Part5 finishes Edit_Unit_FUEL_V6, so it must run
-        /// between them.
+        /// InitializeLlopOilGrids begins Edit_Unit_OIL_V4 and InitializeFuelGridEngineTab finishes
+        /// Edit_Unit_FUEL_V6, so it must run between them.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeOilHwtFuelGrids() {
             this.Edit_Unit_OIL_V4.Location = new Point(318, 93);
             this.Edit_Unit_OIL_V4.Name = "Edit_Unit_OIL_V4";
             this.Edit_Unit_OIL_V4.Size = new Size(15, 12);

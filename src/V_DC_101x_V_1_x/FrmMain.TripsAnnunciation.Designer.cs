@@ -9,7 +9,7 @@ namespace V_DC_101x_V_1_x
        /// <summary>
        /// Needs every control field constructed first; a null field throws here.
        /// </summary>
-       private void InitializeComponentPart6()
+       private void InitializeTripsAnnunciation()
         {
             Edit_DIN_5_Action.TabIndex = 190;
             label28.AutoSize = true;
