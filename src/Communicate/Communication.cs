@@ -171,51 +171,51 @@ namespace Communicate
 
         /// <summary>
         /// Splits a read of reg holding registers starting at add into request frames of at most
-        /// 126 (0x7e) registers each. Frames are appended to __val, which must not be null, and the
+        /// 126 (0x7e) registers each. Frames are appended to frames, which must not be null, and the
         /// CRC is added later when the frames are sent.
         /// </summary>
-        public void build_Holding_reg(int add, int reg, ref byte[][] __val)
+        public void build_Holding_reg(int add, int reg, ref byte[][] frames)
         {
-            int num = 0x7e;
+            int maxRegs = 0x7e;
             // Rounds up, so reg = 300 gives 3 frames: 126 registers at add, 126 at add+126, and 48
             // at add+252.
-            int num2 = reg / num;
-            if ((reg % num) != 0)
+            int frameCount = reg / maxRegs;
+            if ((reg % maxRegs) != 0)
             {
-                num2++;
+                frameCount++;
             }
-            int num3 = reg;
-            if (num3 >= num)
+            int total = reg;
+            if (total >= maxRegs)
             {
-                reg = num;
+                reg = maxRegs;
             }
-            int num4 = reg;
-            for (int i = 0; i < num2; i++)
+            int covered = reg;
+            for (int i = 0; i < frameCount; i++)
             {
-                byte[] destinationArray = new byte[] { Convert.ToByte(Connection.DeviceID), 3, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff) };
-                Array.Resize<byte[]>(ref __val, __val.Length + 1);
-                __val[__val.Length - 1] = destinationArray;
-                if (num3 > num4)
+                byte[] frame = new byte[] { Convert.ToByte(Connection.DeviceID), 3, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff) };
+                Array.Resize<byte[]>(ref frames, frames.Length + 1);
+                frames[frames.Length - 1] = frame;
+                if (total > covered)
                 {
                     add += reg;
-                    if ((num3 - num4) >= num)
+                    if ((total - covered) >= maxRegs)
                     {
-                        num4 += reg;
-                        reg = num;
+                        covered += reg;
+                        reg = maxRegs;
                     }
                     else
                     {
-                        reg = num3 - num4;
+                        reg = total - covered;
                     }
                 }
             }
         }
 
-        public void build_Holding_reg_FixReg(int add, int reg, ref byte[][] __val)
+        public void build_Holding_reg_FixReg(int add, int reg, ref byte[][] frames)
         {
-            byte[] destinationArray = new byte[] { Convert.ToByte(Connection.DeviceID), 3, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff) };
-            Array.Resize<byte[]>(ref __val, __val.Length + 1);
-            __val[__val.Length - 1] = destinationArray;
+            byte[] frame = new byte[] { Convert.ToByte(Connection.DeviceID), 3, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff) };
+            Array.Resize<byte[]>(ref frames, frames.Length + 1);
+            frames[frames.Length - 1] = frame;
         }
 
         /// <summary>
