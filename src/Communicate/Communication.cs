@@ -220,45 +220,45 @@ namespace Communicate
 
         /// <summary>
         /// Splits a write of reg registers into function 0x10 frames of at most 110 registers each.
-        /// __val supplies 2 bytes per register in order, so it needs at least reg*2 bytes. For
+        /// data supplies 2 bytes per register in order, so it needs at least reg*2 bytes. For
         /// example, reg = 250 gives 110, 110 and 30 registers.
         /// </summary>
-        public void build_Write_reg(int add, int reg, byte[] __val, ref byte[][] send)
+        public void build_Write_reg(int add, int reg, byte[] data, ref byte[][] send)
         {
-            int num = reg / 110;
+            int frameCount = reg / 110;
             if ((reg % 110) != 0)
             {
-                num++;
+                frameCount++;
             }
-            int num2 = reg;
-            if (num2 >= 110)
+            int total = reg;
+            if (total >= 110)
             {
                 reg = 110;
             }
-            int num3 = 0;
-            int num4 = reg;
-            for (int i = 0; i < num; i++)
+            int dataIndex = 0;
+            int covered = reg;
+            for (int i = 0; i < frameCount; i++)
             {
                 // Byte 6 is the data byte count, which is two bytes per register.
-                byte[] destinationArray = new byte[] { Convert.ToByte(Connection.DeviceID), 0x10, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff), (byte)(reg * 2) };
+                byte[] frame = new byte[] { Convert.ToByte(Connection.DeviceID), 0x10, (byte)(add >> 8), (byte)(add & 0xff), (byte)(reg >> 8), (byte)(reg & 0xff), (byte)(reg * 2) };
                 for (int j = 0; j < (reg * 2); j++)
                 {
-                    Array.Resize<byte>(ref destinationArray, destinationArray.Length + 1);
-                    destinationArray[destinationArray.Length - 1] = __val[num3++];
+                    Array.Resize<byte>(ref frame, frame.Length + 1);
+                    frame[frame.Length - 1] = data[dataIndex++];
                 }
                 Array.Resize<byte[]>(ref send, send.Length + 1);
-                send[send.Length - 1] = destinationArray;
-                if (num2 > num4)
+                send[send.Length - 1] = frame;
+                if (total > covered)
                 {
                     add += reg;
-                    if ((num2 - num4) >= 110)
+                    if ((total - covered) >= 110)
                     {
-                        num4 += reg;
+                        covered += reg;
                         reg = 110;
                     }
                     else
                     {
-                        reg = num2 - num4;
+                        reg = total - covered;
                     }
                 }
             }
