@@ -764,8 +764,6 @@ namespace Communicate
         private void GetCRC(byte[] send, ref byte[] CRC)
         {
             ushort num = 0xffff;
-            byte num2 = 0xff;
-            byte num3 = 0xff;
             for (int i = 0; i < (send.Length - 2); i++)
             {
                 num = Convert.ToUInt16((int)(num ^ send[i]));
@@ -779,8 +777,8 @@ namespace Communicate
                     }
                 }
             }
-            CRC[1] = this.InlineAssignHelper<byte>(ref num2, (byte)((num >> 8) & 0xff));
-            CRC[0] = this.InlineAssignHelper<byte>(ref num3, (byte)(num & 0xff));
+            CRC[1] = (byte)((num >> 8) & 0xff);
+            CRC[0] = (byte)(num & 0xff);
         }
 
         /// <summary>
@@ -800,12 +798,6 @@ namespace Communicate
                 return true;
             }
             return false;
-        }
-
-        private T InlineAssignHelper<T>(ref T target, T value)
-        {
-            target = value;
-            return value;
         }
 
     }
