@@ -763,22 +763,22 @@ namespace Communicate
         /// </summary>
         private void GetCRC(byte[] send, ref byte[] CRC)
         {
-            ushort num = 0xffff;
+            ushort crc = 0xffff;
             for (int i = 0; i < (send.Length - 2); i++)
             {
-                num = Convert.ToUInt16((int)(num ^ send[i]));
+                crc = Convert.ToUInt16((int)(crc ^ send[i]));
                 for (int j = 0; j < 8; j++)
                 {
-                    char ch = (char)(num & 1);
-                    num = (ushort)((num >> 1) & 0xffff);
+                    char ch = (char)(crc & 1);
+                    crc = (ushort)((crc >> 1) & 0xffff);
                     if (ch == '\x0001')
                     {
-                        num = (ushort)(num ^ 0xa001);
+                        crc = (ushort)(crc ^ 0xa001);
                     }
                 }
             }
-            CRC[1] = (byte)((num >> 8) & 0xff);
-            CRC[0] = (byte)(num & 0xff);
+            CRC[1] = (byte)((crc >> 8) & 0xff);
+            CRC[0] = (byte)(crc & 0xff);
         }
 
         /// <summary>
