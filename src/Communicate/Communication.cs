@@ -40,7 +40,6 @@ namespace Communicate
         /// </summary>
         public string open(string portName, string BaudRate, string DataBits, string Parity, string StopBits)
         {
-            string str = "";
             try
             {
                 Connection.Pname = portName;
@@ -51,8 +50,7 @@ namespace Communicate
                 // Fails early when the system reports no serial ports at all.
                 if (this.COMPORT_List().Length < 1)
                 {
-                    str = "There is NO Communication Port on System";
-                    return str;
+                    return "There is NO Communication Port on System";
                 }
                 if (this.com.IsOpen)
                 {
@@ -68,7 +66,7 @@ namespace Communicate
                 // An empty port name falls back to COM1.
                 this.com.PortName = (portName != "") ? portName : "COM1";
                 this.com.Open();
-                return str;
+                return "";
             }
             catch (UnauthorizedAccessException e)
             {
@@ -94,8 +92,7 @@ namespace Communicate
         /// </summary>
         public string[] COMPORT_List()
         {
-            string[] portNames = null;
-            portNames = SerialPort.GetPortNames();
+            string[] portNames = SerialPort.GetPortNames();
             string[] destinationArray = null;
             Array.Resize<string>(ref destinationArray, portNames.Length);
             for (int i = 0; i < portNames.Length; i++)
