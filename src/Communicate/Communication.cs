@@ -93,13 +93,13 @@ namespace Communicate
         public string[] COMPORT_List()
         {
             string[] portNames = SerialPort.GetPortNames();
-            string[] destinationArray = null;
-            Array.Resize<string>(ref destinationArray, portNames.Length);
+            string[] copy = null;
+            Array.Resize<string>(ref copy, portNames.Length);
             for (int i = 0; i < portNames.Length; i++)
             {
-                destinationArray[i] = portNames[i].ToString();
+                copy[i] = portNames[i].ToString();
             }
-            return destinationArray;
+            return copy;
         }
 
         /// <summary>
