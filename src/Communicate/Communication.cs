@@ -97,7 +97,7 @@ namespace Communicate
             Array.Resize<string>(ref copy, portNames.Length);
             for (int i = 0; i < portNames.Length; i++)
             {
-                copy[i] = portNames[i].ToString();
+                copy[i] = portNames[i];
             }
             return copy;
         }
@@ -326,7 +326,7 @@ namespace Communicate
                     {
                         // If nothing has arrived yet, there is a second, longer wait of the
                         // interval plus 3000 ms before giving up.
-                        Thread.Sleep((int)(cominterval + 0xbb8));
+                        Thread.Sleep(cominterval + 0xbb8);
                         bytesToRead = this.com.BytesToRead;
                     }
                     // A reply of 3 bytes or fewer cannot hold a header and a CRC, so it counts as
@@ -644,7 +644,7 @@ namespace Communicate
                     if (bytesToRead <= 0)
                     {
                         // The retry wait here is the interval plus 1000 ms.
-                        Thread.Sleep((int)(cominterval + 0x3e8));
+                        Thread.Sleep(cominterval + 0x3e8);
                         bytesToRead = this.com.BytesToRead;
                     }
                     if (bytesToRead <= 3)
@@ -763,7 +763,7 @@ namespace Communicate
             ushort crc = 0xffff;
             for (int i = 0; i < (send.Length - 2); i++)
             {
-                crc = Convert.ToUInt16((int)(crc ^ send[i]));
+                crc = Convert.ToUInt16(crc ^ send[i]);
                 for (int j = 0; j < 8; j++)
                 {
                     char ch = (char)(crc & 1);
