@@ -296,15 +296,15 @@ namespace Communicate
             {
                 for (int i = 0; i < num; i++)
                 {
-                    byte[] destinationArray = new_Inval[i];
-                    byte[] buffer2 = new byte[0];
-                    Array.Resize<byte>(ref destinationArray, destinationArray.Length + 2);
-                    byte[] buffer3 = new byte[2];
-                    this.GetCRC(destinationArray, ref buffer3);
+                    byte[] frame = new_Inval[i];
+                    byte[] reply = new byte[0];
+                    Array.Resize<byte>(ref frame, frame.Length + 2);
+                    byte[] crc = new byte[2];
+                    this.GetCRC(frame, ref crc);
                     // The CRC goes low byte first, then high byte, into the two bytes the resize
                     // just appended.
-                    destinationArray[destinationArray.Length - 2] = buffer3[0];
-                    destinationArray[destinationArray.Length - 1] = buffer3[1];
+                    frame[frame.Length - 2] = crc[0];
+                    frame[frame.Length - 1] = crc[1];
                     // The port is reopened for every frame with the settings that open last stored
                     // in Connection, and the finally block closes it again.
                     strArray[i] = this.open(Connection.Pname, Connection.Brate, Connection.Dbit, Connection.Pbit, Connection.Sbit);
@@ -316,7 +316,7 @@ namespace Communicate
                     this.com.DiscardOutBuffer();
                     this.com.WriteTimeout = 0xbb8;
                     this.com.ReadTimeout = 0xbb8;
-                    this.com.Write(destinationArray, 0, destinationArray.Length);
+                    this.com.Write(frame, 0, frame.Length);
                     // The wait is never shorter than 150 ms, so the device has time to start
                     // replying before BytesToRead is sampled.
                     cominterval = (cominterval < 150) ? 150 : cominterval;
@@ -337,18 +337,18 @@ namespace Communicate
                     }
                     else
                     {
-                        Array.Resize<byte>(ref buffer2, bytesToRead);
-                        this.com.Read(buffer2, 0, buffer2.Length);
+                        Array.Resize<byte>(ref reply, bytesToRead);
+                        this.com.Read(reply, 0, reply.Length);
                         // 0x83 and 0x90 are the read (0x03) and write (0x10) function codes with
                         // the high bit set, and the device returns them with an exception code in
                         // byte 2.
-                        if ((buffer2[1] == 0x90) || (buffer2[1] == 0x83))
+                        if ((reply[1] == 0x90) || (reply[1] == 0x83))
                         {
-                            strArray[i] = this.RS485_Exception(buffer2[2]);
+                            strArray[i] = this.RS485_Exception(reply[2]);
                         }
                         else
                         {
-                            if (this.CheckResponse(buffer2))
+                            if (this.CheckResponse(reply))
                             {
                                 strArray[i] = "";
                             }
@@ -360,7 +360,7 @@ namespace Communicate
                         // Only replies longer than 3 bytes are appended, exception replies
                         // included, so new_Outval can hold fewer entries than were sent.
                         Array.Resize<byte[]>(ref new_Outval, new_Outval.Length + 1);
-                        new_Outval[new_Outval.Length - 1] = buffer2;
+                        new_Outval[new_Outval.Length - 1] = reply;
                     }
                     this.com.DiscardInBuffer();
                     this.com.DiscardOutBuffer();
@@ -626,8 +626,8 @@ namespace Communicate
             {
                 for (int i = 0; i < length; i++)
                 {
-                    byte[] buffer = new_Inval[i];
-                    byte[] buffer2 = new byte[1];
+                    byte[] frame = new_Inval[i];
+                    byte[] reply = new byte[1];
                     strArray[i] = this.open(Connection.Pname, Connection.Brate, Connection.Dbit, Connection.Pbit, Connection.Sbit);
                     if (strArray[i] != "")
                     {
@@ -637,7 +637,7 @@ namespace Communicate
                     this.com.DiscardOutBuffer();
                     this.com.WriteTimeout = 0x1388;
                     this.com.ReadTimeout = 0x1388;
-                    this.com.Write(buffer, 0, buffer.Length);
+                    this.com.Write(frame, 0, frame.Length);
                     cominterval = (cominterval < 150) ? 150 : cominterval;
                     Thread.Sleep(cominterval);
                     int bytesToRead = this.com.BytesToRead;
@@ -653,15 +653,15 @@ namespace Communicate
                     }
                     else
                     {
-                        Array.Resize<byte>(ref buffer2, bytesToRead);
-                        this.com.Read(buffer2, 0, buffer2.Length);
+                        Array.Resize<byte>(ref reply, bytesToRead);
+                        this.com.Read(reply, 0, reply.Length);
                         strArray[i] = "";
-                        new_Outval[i] = buffer2;
+                        new_Outval[i] = reply;
                         // A reply with 0x80 in byte 3 is an error reply, and its code is in byte
                         // 2.
-                        if (buffer2[3] == 0x80)
+                        if (reply[3] == 0x80)
                         {
-                            strArray[i] = this.USB_Exception(buffer2[2]);
+                            strArray[i] = this.USB_Exception(reply[2]);
                         }
                     }
                     if (strArray[i] != "")
