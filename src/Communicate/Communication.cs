@@ -577,7 +577,6 @@ namespace Communicate
                     destinationArray[destinationArray.Length - 1] = val[i];
                 }
             }
-            val = new byte[0];
             val = destinationArray;
         }
 
@@ -605,7 +604,6 @@ namespace Communicate
                 }
                 index++;
             }
-            val = new byte[0];
             val = destinationArray;
         }
 
