@@ -521,10 +521,10 @@ namespace Communicate
         public void build_Write_USB(ref byte[][] val, byte funcode, byte[] inp)
         {
             int index = 0;
-            int num2 = inp.Length / 0x38;
+            int framesLeft = inp.Length / 0x38;
             if ((inp.Length % 0x38) != 0)
             {
-                num2++;
+                framesLeft++;
             }
             byte[] destinationArray = new byte[0];
             for (int i = 0; i < inp.Length; i++)
@@ -532,13 +532,13 @@ namespace Communicate
                 if (destinationArray.Length == 0)
                 {
                     destinationArray = new byte[] { 0, funcode, (byte)index, 0 };
-                    // num2 counts the frames still to start, so the flag is set on the frame that
+                    // framesLeft counts the frames still to start, so the flag is set on the frame that
                     // will be the last one.
-                    if (num2 <= 1)
+                    if (framesLeft <= 1)
                     {
                         destinationArray[3] = 0x40;
                     }
-                    num2--;
+                    framesLeft--;
                     index++;
                 }
                 Array.Resize<byte>(ref destinationArray, destinationArray.Length + 1);
@@ -587,20 +587,20 @@ namespace Communicate
         public void Saperate_USBdata(ref byte[] val, int noofbyte)
         {
             byte[] destinationArray = new byte[0];
-            int num = 1;
+            int byteInFrame = 1;
             int index = 4;
             while (index < val.Length)
             {
-                if (num == noofbyte)
+                if (byteInFrame == noofbyte)
                 {
                     index += 3;
-                    num = 1;
+                    byteInFrame = 1;
                 }
                 else
                 {
                     Array.Resize<byte>(ref destinationArray, destinationArray.Length + 1);
                     destinationArray[destinationArray.Length - 1] = val[index];
-                    num++;
+                    byteInFrame++;
                 }
                 index++;
             }
