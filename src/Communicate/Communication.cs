@@ -70,15 +70,15 @@ namespace Communicate
             }
             catch (UnauthorizedAccessException e)
             {
-                return (e.Message + Environment.NewLine) + " Most likely it is already in use, has been removed, or is unavailable.";
+                return e.Message + Environment.NewLine + " Most likely it is already in use, has been removed, or is unavailable.";
             }
             catch (System.IO.IOException io)
             {
-                return (io.Message + Environment.NewLine) + " Most likely it is already in use, has been removed, or is unavailable.";
+                return io.Message + Environment.NewLine + " Most likely it is already in use, has been removed, or is unavailable.";
             }
             catch (ArgumentException a)
             {
-                return (a.Message + Environment.NewLine) + " Most likely it is already in use, has been removed, or is unavailable.";
+                return a.Message + Environment.NewLine + " Most likely it is already in use, has been removed, or is unavailable.";
             }
             catch (Exception er)
             {
