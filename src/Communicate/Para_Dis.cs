@@ -112,8 +112,8 @@ namespace Communicate
 
                     // Reading MSB-first, string index 7 - k is bit k: byte 0x04 gives "00000100"
                     // and bit 2 gives index 5, which is '1'.
-                    string n = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
-                    char[] binary = n.ToCharArray();
+                    string bits = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
+                    char[] binary = bits.ToCharArray();
                     Presentlong = binary[Bit_Index] == '0' ? 0 : 1;
 
                     // A bit field does not use up its word; this undoes the +4 below so the next
@@ -266,8 +266,8 @@ namespace Communicate
                         Presentlong = a;
                     }
 
-                    string n = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
-                    char[] binary = n.ToCharArray();
+                    string bits = System.Convert.ToString(Convert.ToInt32(Presentlong), 2).PadLeft(8, '0');
+                    char[] binary = bits.ToCharArray();
                     Presentlong = binary[Bit_Index] == '0' ? 0 : 1;
 
                     i = i - 4;
@@ -387,13 +387,13 @@ namespace Communicate
             // One decimal place per zero in div: div 1000 gives the format "0.000".
             if (div > 1)
             {
-                string s = div.ToString();
-                string s1 = "0.";
-                for (int i = 0; i < s.Length - 1; i++)
+                string divText = div.ToString();
+                string format = "0.";
+                for (int i = 0; i < divText.Length - 1; i++)
                 {
-                    s1 = s1 + "0";
+                    format = format + "0";
                 }
-                Ctrl.Text = PresentFloat.ToString(s1);
+                Ctrl.Text = PresentFloat.ToString(format);
             }
             else
             {
@@ -408,33 +408,33 @@ namespace Communicate
 
             if (div > 1)
             {
-                string s = div.ToString();
-                string s1 = "0.";
-                for (int i = 0; i < s.Length - 1; i++)
+                string divText = div.ToString();
+                string format = "0.";
+                for (int i = 0; i < divText.Length - 1; i++)
                 {
-                    s1 = s1 + "0";
+                    format = format + "0";
                 }
-                Ctrl.Text = PresentFloat.ToString(s1) + " " + lblUnit;
+                Ctrl.Text = PresentFloat.ToString(format) + " " + lblUnit;
             }
             else
             {
-                string s1="0";
+                string format="0";
                 
                 // With no scale divisor, Decimal_Place alone sets how many decimals are shown;
                 // zero shows a whole number.
                 if(Decimal_Place > 0)
                 {
-                    s1 = "0.";
+                    format = "0.";
 
                     for (int i = 0; i < Decimal_Place; i++)
                     {
-                        s1 = s1 + "0";
+                        format = format + "0";
                     }
 
-                    Ctrl.Text = PresentFloat.ToString(s1) + " " + lblUnit;
+                    Ctrl.Text = PresentFloat.ToString(format) + " " + lblUnit;
                 }
 
-                Ctrl.Text = PresentFloat.ToString(s1) + " " + lblUnit;
+                Ctrl.Text = PresentFloat.ToString(format) + " " + lblUnit;
             }
             // The unit suffix is kept in PresentString, so it is display text, not a parsable
             // number.
@@ -582,19 +582,19 @@ namespace Communicate
                                 Min = (double)this.Min / (double)this.div;
                                 Max = (double)this.Max / (double)this.div;
 
-                                string z = div.ToString(); string z1 = "0.";
-                                for (int i = 0; i < z.ToArray().Length - 1; i++)
+                                string divText = div.ToString(); string decimalsFormat = "0.";
+                                for (int i = 0; i < divText.ToArray().Length - 1; i++)
                                 {
-                                    z1 = z1 + "0";
+                                    decimalsFormat = decimalsFormat + "0";
                                 }
 
-                                format = z1;
+                                format = decimalsFormat;
                             }
 
 
 
-                            double num;
-                            if (double.TryParse(val, out num) && num >= Min && num <= Max)
+                            double entered;
+                            if (double.TryParse(val, out entered) && entered >= Min && entered <= Max)
                                 return;
 
                             // An out-of-range or unreadable value, such as a lone ".", is replaced
@@ -689,18 +689,18 @@ namespace Communicate
                                 Min = (double)this.Min / (double)this.div;
                                 Max = (double)this.Max / (double)this.div;
 
-                                string z = div.ToString(); string z1 = "0.";
-                                for (int i = 0; i < z.ToArray().Length - 1; i++)
+                                string divText = div.ToString(); string decimalsFormat = "0.";
+                                for (int i = 0; i < divText.ToArray().Length - 1; i++)
                                 {
-                                    z1 = z1 + "0";
+                                    decimalsFormat = decimalsFormat + "0";
                                 }
 
-                                format = z1;
+                                format = decimalsFormat;
                             }
 
 
-                            double num;
-                            if (double.TryParse(val, out num) && num >= Min && num <= Max)
+                            double entered;
+                            if (double.TryParse(val, out entered) && entered >= Min && entered <= Max)
                                 return;
 
                             MessageBox.Show("Please enter correct value in range " + Min.ToString(format) + " to " + Max.ToString(format) + " .");
@@ -821,15 +821,15 @@ namespace Communicate
                     Presentlong = this.Min;
                     if (div > 1)
                     {
-                        string s1 = "0";
+                        string format = "0";
                         char[] TMP = (this.div.ToString()).ToArray();
-                        s1 = s1 + ".";
+                        format = format + ".";
 
                         for (int i = 0; i < TMP.Length - 1; i++)
                         {
-                            s1 = s1 + "0";
+                            format = format + "0";
                         }
-                        txt.Text = PresentFloat.ToString(s1);
+                        txt.Text = PresentFloat.ToString(format);
                     }
                     else
                         txt.Text = Presentlong.ToString();
@@ -928,11 +928,11 @@ namespace Communicate
 
             try
             {
-                UInt64 Seconds = Convert.ToUInt64(val);
+                UInt64 Milliseconds = Convert.ToUInt64(val);
 
-                // Despite the variable name, the value is added as milliseconds. Only the time of
-                // day is shown, so anything of 24 hours or more wraps around.
-                DT = DateTime.ParseExact("00:00:00", "hh:mm:ss", null).AddMilliseconds(Seconds)
+                // The value is added as milliseconds. Only the time of day is shown, so anything
+                // of 24 hours or more wraps around.
+                DT = DateTime.ParseExact("00:00:00", "hh:mm:ss", null).AddMilliseconds(Milliseconds)
                                                              .ToString("HH:mm:ss");
             }
             catch
@@ -956,13 +956,13 @@ namespace Communicate
         /// </summary>
         public void Long_k_M_G_Convert(ref Para_Dis EV)
         {
-            int i2 = 0;
+            int negated = 0;
             // Works on the magnitude so negative values get the same prefix, then puts the sign
             // back.
             if (EV.Presentlong < 0)
             {
                 EV.Presentlong = EV.Presentlong * (-1);
-                i2 = 1;
+                negated = 1;
             }
 
             if (EV.Presentlong >= 1000000)
@@ -977,7 +977,7 @@ namespace Communicate
             }
 
 
-            if (i2 == 1)
+            if (negated == 1)
             {
                 EV.Presentlong = EV.Presentlong * (-1);
             }
@@ -985,11 +985,11 @@ namespace Communicate
         }
         public void Float_k_M_G_Convert(ref Para_Dis EV)
         {
-            int i2 = 0;
+            int negated = 0;
             if (EV.PresentFloat < 0)
             {
                 EV.PresentFloat = EV.PresentFloat * (-1);
-                i2 = 1;
+                negated = 1;
             }
 
             if (EV.PresentFloat >= 1000000)
@@ -1006,7 +1006,7 @@ namespace Communicate
                 EV.lblUnit = " " + EV.lblUnit;
 
 
-            if (i2 == 1)
+            if (negated == 1)
             {
                 EV.PresentFloat = EV.PresentFloat * (-1);
             }
