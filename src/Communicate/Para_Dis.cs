@@ -214,7 +214,7 @@ namespace Communicate
             {
                 if (type.ToUpper() == "LONG" || type.ToUpper() == "L")
                 {
-                    Presentlong = (Int64)(recive[i + 0] | recive[i + 1] << 8 | recive[i + 2] << 16 | recive[i + 3] << 24);
+                    Presentlong = recive[i + 0] | recive[i + 1] << 8 | recive[i + 2] << 16 | recive[i + 3] << 24;
 
                     Long_divide();
                 }
@@ -488,7 +488,7 @@ namespace Communicate
             if (Ctrl.SelectedIndex == -1)
                 Presentlong = 65535;
             else
-                Presentlong = Convert.ToInt32(Ctrl.SelectedIndex);
+                Presentlong = Ctrl.SelectedIndex;
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace Communicate
                     {
                         try
                         {
-                            string val = txt.Text.ToString();
+                            string val = txt.Text;
                             if (val == "")
                                 return;
 
@@ -677,7 +677,7 @@ namespace Communicate
                     {
                         try
                         {
-                            string val = txt.Text.ToString();
+                            string val = txt.Text;
                             if (val == "")
                                 return;
 
@@ -815,7 +815,7 @@ namespace Communicate
 
                 // Re-enabling resets the box to the minimum only if it showed the 65535 marker or
                 // nothing, so a real value already there is kept.
-                if (txt.Text.ToString().Replace(".", String.Empty) == "65535" || txt.Text.ToString() == "")
+                if (txt.Text.Replace(".", String.Empty) == "65535" || txt.Text == "")
                 {
                     PresentFloat = (double)this.Min / (double)div;
                     Presentlong = this.Min;
@@ -967,12 +967,12 @@ namespace Communicate
 
             if (EV.Presentlong >= 1000000)
             {
-                EV.Presentlong = (Int64)EV.Presentlong / 1000000;
+                EV.Presentlong = EV.Presentlong / 1000000;
                 EV.lblUnit = "M";
             }
             else if (EV.Presentlong >= 1000 && EV.Presentlong < 1000000)
             {
-                EV.Presentlong = (Int64)EV.Presentlong / 1000;
+                EV.Presentlong = EV.Presentlong / 1000;
                 EV.lblUnit = "K";
             }
 
@@ -994,12 +994,12 @@ namespace Communicate
 
             if (EV.PresentFloat >= 1000000)
             {
-                EV.PresentFloat = (double)(EV.PresentFloat / 1000000);
+                EV.PresentFloat = EV.PresentFloat / 1000000;
                 EV.lblUnit = "M " + EV.lblUnit;
             }
             else if (EV.PresentFloat >= 1000 && EV.PresentFloat < 1000000)
             {
-                EV.PresentFloat = (double)((double)EV.PresentFloat / 1000);
+                EV.PresentFloat = EV.PresentFloat / 1000;
                 EV.lblUnit = "K " + EV.lblUnit;
             }
             else
