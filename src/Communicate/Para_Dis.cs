@@ -844,13 +844,11 @@ namespace Communicate
                 if (ctl == null)
                     return;
 
-                ComboBox txt = ctl;                
-
                 PresentFloat = 65535.0 / (double)div;
                 Presentlong = 65535;                
 
-                txt.SelectedIndex = -1;
-                txt.Enabled = false;
+                ctl.SelectedIndex = -1;
+                ctl.Enabled = false;
             }
             catch { }
         }
@@ -862,15 +860,13 @@ namespace Communicate
                 if (ctl == null)
                     return;
 
-                ComboBox txt = ctl;
-
                 PresentFloat = this.Min;
                 Presentlong = this.Min;
                 // The combo index is set to Min, so Min must be a valid item index or the catch
                 // swallows the error.
-                txt.SelectedIndex = this.Min;                
+                ctl.SelectedIndex = this.Min;                
                 
-                txt.Enabled = true;
+                ctl.Enabled = true;
             }
             catch { }
         }
@@ -901,8 +897,7 @@ namespace Communicate
                 return 0;
 
             byte[] bytes = BitConverter.GetBytes(var);
-            float f = BitConverter.ToSingle(bytes, 0);
-            return f;
+            return BitConverter.ToSingle(bytes, 0);
         }
         public string Second_convert_DateTime_String(string val)
         {
@@ -946,8 +941,7 @@ namespace Communicate
             string Hex_String = v1.ToString("X2") + v2.ToString("X2") + v3.ToString("X2") + v4.ToString("X2");
             // Int32.Parse on eight hex digits gives a negative result when v1 is 0x80 or more; it
             // is not 0-extended.
-            Int64 integer = Int32.Parse(Hex_String, System.Globalization.NumberStyles.HexNumber);
-            return integer;
+            return Int32.Parse(Hex_String, System.Globalization.NumberStyles.HexNumber);
         }
 
         /// <summary>
