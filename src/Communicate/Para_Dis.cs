@@ -354,7 +354,7 @@ namespace Communicate
             if (div <= 0)
                 div = 1;
 
-            PresentFloat = ((double)Presentlong / (double)div);
+            PresentFloat = (double)Presentlong / (double)div;
         }
 
         /// <summary>
@@ -822,7 +822,7 @@ namespace Communicate
                     if (div > 1)
                     {
                         string format = "0";
-                        char[] TMP = (this.div.ToString()).ToArray();
+                        char[] TMP = this.div.ToString().ToArray();
                         format = format + ".";
 
                         for (int i = 0; i < TMP.Length - 1; i++)
