@@ -583,7 +583,7 @@ namespace Communicate
                                 Max = (double)this.Max / (double)this.div;
 
                                 string divText = div.ToString(); string decimalsFormat = "0.";
-                                for (int i = 0; i < divText.ToArray().Length - 1; i++)
+                                for (int i = 0; i < divText.Length - 1; i++)
                                 {
                                     decimalsFormat = decimalsFormat + "0";
                                 }
@@ -690,7 +690,7 @@ namespace Communicate
                                 Max = (double)this.Max / (double)this.div;
 
                                 string divText = div.ToString(); string decimalsFormat = "0.";
-                                for (int i = 0; i < divText.ToArray().Length - 1; i++)
+                                for (int i = 0; i < divText.Length - 1; i++)
                                 {
                                     decimalsFormat = decimalsFormat + "0";
                                 }
