@@ -68,7 +68,7 @@ namespace Communicate
 
                 if (type.ToUpper() == "DATE" || type.ToUpper() == "D")
                 {
-                    // Only the first three bytes are read, in reverse order, so bytes 05 03 18
+                    // Only the first three bytes are read, in reverse order, so byte values 5, 3, 18
                     // give "18-03-05"; the fourth byte is ignored.
                     PresentString = recive[i + 2].ToString().PadLeft(2, '0') + "-" + recive[i + 1].ToString().PadLeft(2, '0') + "-" + recive[i + 0].ToString().PadLeft(2, '0');
                 }
@@ -1007,7 +1007,7 @@ namespace Communicate
         }
 
         /// <summary>
-        /// Calling this twice stacks prefixes in lblUnit, for example "K K V".
+        /// Calling this twice stacks prefixes in lblUnit, for example " K V" or "K M V".
         /// </summary>
         public void Float_To_Float_Truncate(ref Para_Dis EV)
         {
