@@ -541,16 +541,16 @@ namespace Communicate
                             {
                                 string NEW = txt.Text.Insert(txt.SelectionStart, e.KeyChar.ToString());
 
-                                string[] TMP = NEW.Split('.');
-                                if (TMP.Length == 2 && e.KeyChar != 8)
+                                string[] parts = NEW.Split('.');
+                                if (parts.Length == 2 && e.KeyChar != 8)
                                 {
-                                    if (TMP[1] != "")
+                                    if (parts[1] != "")
                                     {
-                                        int NOE = TMP[1].Length;
+                                        int decimals = parts[1].Length;
                                         // Decimal places allowed come from the digit count of div:
                                         // div 100 allows 2.
                                         int DEC_PLACE = this.div.ToString().Length - 1;
-                                        if (NOE > DEC_PLACE)
+                                        if (decimals > DEC_PLACE)
                                         {
                                             e.Handled = true;
                                             return;
@@ -653,14 +653,14 @@ namespace Communicate
                             {
                                 string NEW = txt.Text.Insert(txt.SelectionStart, e.KeyChar.ToString());
 
-                                string[] TMP = NEW.Split('.');
-                                if (TMP.Length == 2 && e.KeyChar != 8)
+                                string[] parts = NEW.Split('.');
+                                if (parts.Length == 2 && e.KeyChar != 8)
                                 {
-                                    if (TMP[1] != "")
+                                    if (parts[1] != "")
                                     {
-                                        int NOE = TMP[1].Length;
+                                        int decimals = parts[1].Length;
                                         int DEC_PLACE = this.div.ToString().Length - 1;
-                                        if (NOE > DEC_PLACE)
+                                        if (decimals > DEC_PLACE)
                                         {
                                             e.Handled = true;
                                             return;
@@ -822,10 +822,10 @@ namespace Communicate
                     if (div > 1)
                     {
                         string format = "0";
-                        char[] TMP = this.div.ToString().ToArray();
+                        char[] divDigits = this.div.ToString().ToArray();
                         format = format + ".";
 
-                        for (int i = 0; i < TMP.Length - 1; i++)
+                        for (int i = 0; i < divDigits.Length - 1; i++)
                         {
                             format = format + "0";
                         }
