@@ -98,15 +98,15 @@ namespace CreateFile
                     // of the increment below.
                     DAshPDFrowinc = 1;
                     DashDataFill(ref worksheet, ref DAshPDFrowinc, 4, "Rec Time", "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.DName.ToString(), "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.DName.ToString(), "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.DName, "H", 0);
                     DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Faults status", "H", 0);
                     DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Waring status", "H", 0);
                     // Freezes row 1, so the header stays visible while the recording grows
@@ -134,15 +134,15 @@ namespace CreateFile
                 {
                     // Same order and widths as the header row, so each value lands under its name.
                     // Reordering one list without the other shifts the columns.
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.PresentString.ToString(), "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.PresentString.ToString(), "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.PresentString, "N", 0);
 
                     // Names of every active fault, each followed by " - ", so a non-empty string
                     // always ends in a separator. A flag counts as active only when its
@@ -876,9 +876,9 @@ namespace CreateFile
             row++;
             DataFill(ref worksheet, ref row, 10, "Controller Setting".ToUpper(), "H");
             row++;
-            DataFill(ref worksheet, ref row, 1, "Sno".ToString(), "H");
+            DataFill(ref worksheet, ref row, 1, "Sno", "H");
             DataFill(ref worksheet, ref row, 5, "Name", "H");
-            DataFill(ref worksheet, ref row, 3, "Value".ToString(), "H");
+            DataFill(ref worksheet, ref row, 3, "Value", "H");
             DataFill(ref worksheet, ref row, 1, "Unit", "H");
             // The serial number shared by every block. EditFill increments it before writing.
             int count = 0;
@@ -1108,7 +1108,7 @@ namespace CreateFile
             row++;
             // Pre-increment: the first setting is numbered 1.
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 5, _PDFEditSetting.DName.ToString(), "N");
+            DataFill(ref worksheet, ref row, 5, _PDFEditSetting.DName, "N");
 
             if (_PDFEditSetting.collvalue == null)
             {
@@ -1146,13 +1146,13 @@ namespace CreateFile
                 else if (_PDFEditSetting.Presentlong == 65535)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
                 else
-                    DataFill(ref worksheet, ref row, 3, _PDFEditSetting.collvalue[Convert.ToInt32(_PDFEditSetting.Presentlong)].ToString(), "N");
+                    DataFill(ref worksheet, ref row, 3, _PDFEditSetting.collvalue[Convert.ToInt32(_PDFEditSetting.Presentlong)], "N");
             }
 
 
 
             // The unit fills the tenth column, which closes the row.
-            DataFill(ref worksheet, ref row, 1, _PDFEditSetting.lblUnit.ToString(), "N");
+            DataFill(ref worksheet, ref row, 1, _PDFEditSetting.lblUnit, "N");
 
 
 
@@ -1245,41 +1245,41 @@ namespace CreateFile
             DataFill(ref worksheet, ref row, 3, "Value", "H");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.Pressure.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.Pressure.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.Pressure.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.Pressure.PresentString, "N");
 
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.Temperature.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.Temperature.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.Temperature.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.Temperature.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.Fuellevel.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.Fuellevel.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.Fuellevel.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.Fuellevel.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.oiltemp.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.oiltemp.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.oiltemp.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.oiltemp.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.RPM.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.RPM.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.RPM.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.RPM.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.DueServiceHour.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.DueServiceHour.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.DueServiceHour.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.DueServiceHour.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.VolBattery.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.VolBattery.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.VolBattery.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.VolBattery.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.chgaltvolt.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.chgaltvolt.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.chgaltvolt.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.chgaltvolt.PresentString, "N");
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 6, _Dashboard.GenRunHour.DName.ToString(), "N");
-            DataFill(ref worksheet, ref row, 3, _Dashboard.GenRunHour.PresentString.ToString(), "N");
+            DataFill(ref worksheet, ref row, 6, _Dashboard.GenRunHour.DName, "N");
+            DataFill(ref worksheet, ref row, 3, _Dashboard.GenRunHour.PresentString, "N");
             // Built the same way as in GenerateDashBoard: active flags (value 1) joined with a
             // trailing " - ".
             string tt = "";
@@ -1373,8 +1373,8 @@ namespace CreateFile
                 row++;
                 DataFill(ref worksheet, ref row, 1, "" + ++counting, "N");
                 // Date and time are joined with one space into a single text cell.
-                DataFill(ref worksheet, ref row, 4, ef.Date.PresentString.ToString() + " " + ef.Time.PresentString.ToString(), "N");
-                DataFill(ref worksheet, ref row, 5, ef.type.PresentString.ToString(), "N");
+                DataFill(ref worksheet, ref row, 4, ef.Date.PresentString + " " + ef.Time.PresentString, "N");
+                DataFill(ref worksheet, ref row, 5, ef.type.PresentString, "N");
             }
         }
         /// <summary>
@@ -1392,8 +1392,8 @@ namespace CreateFile
             {
                 row++;
                 DataFill(ref worksheet, ref row, 1, "" + ++counting, "N");
-                DataFill(ref worksheet, ref row, 4, ef.Date.PresentString.ToString() + " " + ef.Time.PresentString.ToString(), "N");
-                DataFill(ref worksheet, ref row, 5, ef.type.PresentString.ToString(), "N");
+                DataFill(ref worksheet, ref row, 4, ef.Date.PresentString + " " + ef.Time.PresentString, "N");
+                DataFill(ref worksheet, ref row, 5, ef.type.PresentString, "N");
             }
         }
 
