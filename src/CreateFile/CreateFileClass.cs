@@ -121,7 +121,7 @@ namespace CreateFile
                 // value is stored as text, not as an Excel date.
                 DashDataFill(ref worksheet, ref DAshPDFrowinc, 4, DateTime.Now.ToString("dd/MM/yy HH:mm:ss"), "N", 0);
 
-                string tt, wowarnt;
+                string faultNames, warningNames;
                 #region dashboard data string
                 // A non-empty status string replaces the whole reading block with one 18-column
                 // cell. In that case the fault and warning columns stay empty for this row.
@@ -147,53 +147,53 @@ namespace CreateFile
                     // Names of every active fault, each followed by " - ", so a non-empty string
                     // always ends in a separator. A flag counts as active only when its
                     // Presentlong is exactly 1.
-                    tt = "";
-                    if (_Dashboard.Fault_Fueltrip.Presentlong == 1) tt += _Dashboard.Fault_Fueltrip.DName + " - ";
-                    if (_Dashboard.Fault_LLOPtrip.Presentlong == 1) tt += _Dashboard.Fault_LLOPtrip.DName + " - ";
-                    if (_Dashboard.Fault_HWTtrip.Presentlong == 1) tt += _Dashboard.Fault_HWTtrip.DName + " - ";
-                    if (_Dashboard.Fault_Emergency.Presentlong == 1) tt += _Dashboard.Fault_Emergency.DName + " - ";
-                    if (_Dashboard.Fault_GenOverFreq.Presentlong == 1) tt += _Dashboard.Fault_GenOverFreq.DName + " - ";
-                    if (_Dashboard.Fault_GenUnderFreq.Presentlong == 1) tt += _Dashboard.Fault_GenUnderFreq.DName + " - ";
-                    if (_Dashboard.Fault_RWL.Presentlong == 1) tt += _Dashboard.Fault_RWL.DName + " - ";
-                    if (_Dashboard.Fault_Charger.Presentlong == 1) tt += _Dashboard.Fault_Charger.DName + " - ";
+                    faultNames = "";
+                    if (_Dashboard.Fault_Fueltrip.Presentlong == 1) faultNames += _Dashboard.Fault_Fueltrip.DName + " - ";
+                    if (_Dashboard.Fault_LLOPtrip.Presentlong == 1) faultNames += _Dashboard.Fault_LLOPtrip.DName + " - ";
+                    if (_Dashboard.Fault_HWTtrip.Presentlong == 1) faultNames += _Dashboard.Fault_HWTtrip.DName + " - ";
+                    if (_Dashboard.Fault_Emergency.Presentlong == 1) faultNames += _Dashboard.Fault_Emergency.DName + " - ";
+                    if (_Dashboard.Fault_GenOverFreq.Presentlong == 1) faultNames += _Dashboard.Fault_GenOverFreq.DName + " - ";
+                    if (_Dashboard.Fault_GenUnderFreq.Presentlong == 1) faultNames += _Dashboard.Fault_GenUnderFreq.DName + " - ";
+                    if (_Dashboard.Fault_RWL.Presentlong == 1) faultNames += _Dashboard.Fault_RWL.DName + " - ";
+                    if (_Dashboard.Fault_Charger.Presentlong == 1) faultNames += _Dashboard.Fault_Charger.DName + " - ";
 
-                    if (_Dashboard.Fault_FailToStart.Presentlong == 1) tt += _Dashboard.Fault_FailToStart.DName + " - ";
-                    if (_Dashboard.Fault_FailtToStop.Presentlong == 1) tt += _Dashboard.Fault_FailtToStop.DName + " - ";
+                    if (_Dashboard.Fault_FailToStart.Presentlong == 1) faultNames += _Dashboard.Fault_FailToStart.DName + " - ";
+                    if (_Dashboard.Fault_FailtToStop.Presentlong == 1) faultNames += _Dashboard.Fault_FailtToStop.DName + " - ";
 
-                    if (_Dashboard.FAULT_FUEL_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_FUEL_OPEN.DName + " - ";
-                    if (_Dashboard.FAULT_LLOP_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_LLOP_OPEN.DName + " - ";
-                    if (_Dashboard.FAULT_HWT_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_HWT_OPEN.DName + " - ";
-                    if (_Dashboard.FAULT_OIL_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_OIL_OPEN.DName + " - ";
+                    if (_Dashboard.FAULT_FUEL_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_FUEL_OPEN.DName + " - ";
+                    if (_Dashboard.FAULT_LLOP_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_LLOP_OPEN.DName + " - ";
+                    if (_Dashboard.FAULT_HWT_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_HWT_OPEN.DName + " - ";
+                    if (_Dashboard.FAULT_OIL_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_OPEN.DName + " - ";
 
-                    if (_Dashboard.FAULT_OIL_LEVEL.Presentlong == 1) tt += _Dashboard.FAULT_OIL_LEVEL.DName + " - ";
-                    if (_Dashboard.FAULT_OIL_TEMP.Presentlong == 1) tt += _Dashboard.FAULT_OIL_TEMP.DName + " - ";
-                    if (_Dashboard.FAULT_CAN_COMM.Presentlong == 1) tt += _Dashboard.FAULT_CAN_COMM.DName + " - ";
+                    if (_Dashboard.FAULT_OIL_LEVEL.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_LEVEL.DName + " - ";
+                    if (_Dashboard.FAULT_OIL_TEMP.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_TEMP.DName + " - ";
+                    if (_Dashboard.FAULT_CAN_COMM.Presentlong == 1) faultNames += _Dashboard.FAULT_CAN_COMM.DName + " - ";
 
-                    if (_Dashboard.FAULT_Warn_LLOP_Trip.Presentlong == 1) tt += _Dashboard.FAULT_Warn_LLOP_Trip.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_HWT_Trip.Presentlong == 1) tt += _Dashboard.FAULT_Warn_HWT_Trip.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_OIL_LEVEL.Presentlong == 1) tt += _Dashboard.FAULT_Warn_OIL_LEVEL.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_OIL_TEMP.Presentlong == 1) tt += _Dashboard.FAULT_Warn_OIL_TEMP.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_Gen_OF.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Gen_OF.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_Gen_UF.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Gen_UF.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_RWL.Presentlong == 1) tt += _Dashboard.FAULT_Warn_RWL.DName + " - ";
-                    if (_Dashboard.FAULT_Warn_Charger.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Charger.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_LLOP_Trip.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_LLOP_Trip.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_HWT_Trip.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_HWT_Trip.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_OIL_LEVEL.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_OIL_LEVEL.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_OIL_TEMP.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_OIL_TEMP.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_Gen_OF.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Gen_OF.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_Gen_UF.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Gen_UF.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_RWL.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_RWL.DName + " - ";
+                    if (_Dashboard.FAULT_Warn_Charger.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Charger.DName + " - ";
 
                     // Written even when empty, which keeps the border and column layout the same
                     // on every row.
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, tt, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, faultNames, "N", 0);
                     // Warnings are collected in the same way as faults, only for flags equal to 1.
-                    wowarnt = "";
-                    if (_Dashboard.Warn_FuelOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_FuelOpenwarn.DName + " - ";
-                    if (_Dashboard.Warn_llopopenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_llopopenwarn.DName + " - ";
-                    if (_Dashboard.Warn_HwtOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_HwtOpenwarn.DName + " - ";
-                    if (_Dashboard.Warn_OILOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_OILOpenwarn.DName + " - ";
+                    warningNames = "";
+                    if (_Dashboard.Warn_FuelOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_FuelOpenwarn.DName + " - ";
+                    if (_Dashboard.Warn_llopopenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_llopopenwarn.DName + " - ";
+                    if (_Dashboard.Warn_HwtOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_HwtOpenwarn.DName + " - ";
+                    if (_Dashboard.Warn_OILOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_OILOpenwarn.DName + " - ";
 
-                    if (_Dashboard.Warn_Fuelwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_Fuelwarn.DName + " - ";
-                    if (_Dashboard.Warn_ServicerunWarning.Presentlong == 1) wowarnt += _Dashboard.Warn_ServicerunWarning.DName + " - ";
-                    if (_Dashboard.Warn_BatteryVoltwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_BatteryVoltwarn.DName + " - ";
-                    if (_Dashboard.Warn_SENSOR_COMMON_WARN.Presentlong == 1) wowarnt += _Dashboard.Warn_SENSOR_COMMON_WARN.DName + " - ";
+                    if (_Dashboard.Warn_Fuelwarn.Presentlong == 1) warningNames += _Dashboard.Warn_Fuelwarn.DName + " - ";
+                    if (_Dashboard.Warn_ServicerunWarning.Presentlong == 1) warningNames += _Dashboard.Warn_ServicerunWarning.DName + " - ";
+                    if (_Dashboard.Warn_BatteryVoltwarn.Presentlong == 1) warningNames += _Dashboard.Warn_BatteryVoltwarn.DName + " - ";
+                    if (_Dashboard.Warn_SENSOR_COMMON_WARN.Presentlong == 1) warningNames += _Dashboard.Warn_SENSOR_COMMON_WARN.DName + " - ";
 
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, wowarnt, "N", 0);
+                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, warningNames, "N", 0);
                 }
                 #endregion dashboard data
                 // SaveAs rewrites the whole workbook each time, including every row appended so
@@ -299,14 +299,14 @@ namespace CreateFile
         /// this function will update writting value
         /// </summary>
         /// <param name="br"></param>
-        /// <param name="_binEditSetting"></param>
-        void Objfill(ref BinaryReader br, Communicate.Para_Dis _binEditSetting)
+        /// <param name="setting"></param>
+        void Objfill(ref BinaryReader br, Communicate.Para_Dis setting)
         {
 
-            if (_binEditSetting.collvalue == null)
-                _binEditSetting.PresentFloat = Convert.ToDouble(br.ReadString());
+            if (setting.collvalue == null)
+                setting.PresentFloat = Convert.ToDouble(br.ReadString());
             else
-                _binEditSetting.Presentlong = Convert.ToInt32(br.ReadString());
+                setting.Presentlong = Convert.ToInt32(br.ReadString());
 
         }
         /// <summary>
@@ -554,12 +554,12 @@ namespace CreateFile
         /// Writes one setting as a length-prefixed string: the double for settings without a value
         /// list, or the list index otherwise. The text is formatted with the current culture.
         /// </summary>
-        void Objfill(ref BinaryWriter objBinaryWriter, Communicate.Para_Dis _binEditSetting)
+        void Objfill(ref BinaryWriter objBinaryWriter, Communicate.Para_Dis setting)
         {
-            if (_binEditSetting.collvalue == null)
-                objBinaryWriter.Write(_binEditSetting.PresentFloat.ToString());
+            if (setting.collvalue == null)
+                objBinaryWriter.Write(setting.PresentFloat.ToString());
             else
-                objBinaryWriter.Write(_binEditSetting.Presentlong.ToString());
+                objBinaryWriter.Write(setting.Presentlong.ToString());
         }
         /// <summary>
         /// Writes the settings next to the Excel report, using the same name with its extension
@@ -1125,11 +1125,11 @@ namespace CreateFile
                     // This assumes div is a power of ten.
                     if (_PDFEditSetting.div > 1)
                     {
-                        string s = _PDFEditSetting.div.ToString();
-                        string SVal = "0.";
-                        for (int i = 0; i < s.Length - 1; i++)
-                            SVal += "0";
-                        DataFill(ref worksheet, ref row, 3, _PDFEditSetting.PresentFloat.ToString(SVal), "N");
+                        string divText = _PDFEditSetting.div.ToString();
+                        string format = "0.";
+                        for (int i = 0; i < divText.Length - 1; i++)
+                            format += "0";
+                        DataFill(ref worksheet, ref row, 3, _PDFEditSetting.PresentFloat.ToString(format), "N");
                     }
                     else
                         DataFill(ref worksheet, ref row, 3, _PDFEditSetting.PresentFloat.ToString(), "N");
@@ -1282,78 +1282,78 @@ namespace CreateFile
             DataFill(ref worksheet, ref row, 3, _Dashboard.GenRunHour.PresentString, "N");
             // Built the same way as in GenerateDashBoard: active flags (value 1) joined with a
             // trailing " - ".
-            string tt = "";
-            if (_Dashboard.Fault_Fueltrip.Presentlong == 1) tt += _Dashboard.Fault_Fueltrip.DName + " - ";
-            if (_Dashboard.Fault_LLOPtrip.Presentlong == 1) tt += _Dashboard.Fault_LLOPtrip.DName + " - ";
-            if (_Dashboard.Fault_HWTtrip.Presentlong == 1) tt += _Dashboard.Fault_HWTtrip.DName + " - ";
-            if (_Dashboard.Fault_Emergency.Presentlong == 1) tt += _Dashboard.Fault_Emergency.DName + " - ";
-            if (_Dashboard.Fault_GenOverFreq.Presentlong == 1) tt += _Dashboard.Fault_GenOverFreq.DName + " - ";
-            if (_Dashboard.Fault_GenUnderFreq.Presentlong == 1) tt += _Dashboard.Fault_GenUnderFreq.DName + " - ";
-            if (_Dashboard.Fault_RWL.Presentlong == 1) tt += _Dashboard.Fault_RWL.DName + " - ";
-            if (_Dashboard.Fault_Charger.Presentlong == 1) tt += _Dashboard.Fault_Charger.DName + " - ";
+            string faultNames = "";
+            if (_Dashboard.Fault_Fueltrip.Presentlong == 1) faultNames += _Dashboard.Fault_Fueltrip.DName + " - ";
+            if (_Dashboard.Fault_LLOPtrip.Presentlong == 1) faultNames += _Dashboard.Fault_LLOPtrip.DName + " - ";
+            if (_Dashboard.Fault_HWTtrip.Presentlong == 1) faultNames += _Dashboard.Fault_HWTtrip.DName + " - ";
+            if (_Dashboard.Fault_Emergency.Presentlong == 1) faultNames += _Dashboard.Fault_Emergency.DName + " - ";
+            if (_Dashboard.Fault_GenOverFreq.Presentlong == 1) faultNames += _Dashboard.Fault_GenOverFreq.DName + " - ";
+            if (_Dashboard.Fault_GenUnderFreq.Presentlong == 1) faultNames += _Dashboard.Fault_GenUnderFreq.DName + " - ";
+            if (_Dashboard.Fault_RWL.Presentlong == 1) faultNames += _Dashboard.Fault_RWL.DName + " - ";
+            if (_Dashboard.Fault_Charger.Presentlong == 1) faultNames += _Dashboard.Fault_Charger.DName + " - ";
 
-            if (_Dashboard.Fault_FailToStart.Presentlong == 1) tt += _Dashboard.Fault_FailToStart.DName + " - ";
-            if (_Dashboard.Fault_FailtToStop.Presentlong == 1) tt += _Dashboard.Fault_FailtToStop.DName + " - ";
+            if (_Dashboard.Fault_FailToStart.Presentlong == 1) faultNames += _Dashboard.Fault_FailToStart.DName + " - ";
+            if (_Dashboard.Fault_FailtToStop.Presentlong == 1) faultNames += _Dashboard.Fault_FailtToStop.DName + " - ";
 
-            if (_Dashboard.FAULT_FUEL_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_FUEL_OPEN.DName + " - ";
-            if (_Dashboard.FAULT_LLOP_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_LLOP_OPEN.DName + " - ";
-            if (_Dashboard.FAULT_HWT_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_HWT_OPEN.DName + " - ";
-            if (_Dashboard.FAULT_OIL_OPEN.Presentlong == 1) tt += _Dashboard.FAULT_OIL_OPEN.DName + " - ";
+            if (_Dashboard.FAULT_FUEL_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_FUEL_OPEN.DName + " - ";
+            if (_Dashboard.FAULT_LLOP_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_LLOP_OPEN.DName + " - ";
+            if (_Dashboard.FAULT_HWT_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_HWT_OPEN.DName + " - ";
+            if (_Dashboard.FAULT_OIL_OPEN.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_OPEN.DName + " - ";
 
-            if (_Dashboard.FAULT_OIL_LEVEL.Presentlong == 1) tt += _Dashboard.FAULT_OIL_LEVEL.DName + " - ";
-            if (_Dashboard.FAULT_OIL_TEMP.Presentlong == 1) tt += _Dashboard.FAULT_OIL_TEMP.DName + " - ";
-            if (_Dashboard.FAULT_CAN_COMM.Presentlong == 1) tt += _Dashboard.FAULT_CAN_COMM.DName + " - ";
+            if (_Dashboard.FAULT_OIL_LEVEL.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_LEVEL.DName + " - ";
+            if (_Dashboard.FAULT_OIL_TEMP.Presentlong == 1) faultNames += _Dashboard.FAULT_OIL_TEMP.DName + " - ";
+            if (_Dashboard.FAULT_CAN_COMM.Presentlong == 1) faultNames += _Dashboard.FAULT_CAN_COMM.DName + " - ";
 
-            if (_Dashboard.FAULT_Warn_LLOP_Trip.Presentlong == 1) tt += _Dashboard.FAULT_Warn_LLOP_Trip.DName + " - ";
-            if (_Dashboard.FAULT_Warn_HWT_Trip.Presentlong == 1) tt += _Dashboard.FAULT_Warn_HWT_Trip.DName + " - ";
-            if (_Dashboard.FAULT_Warn_OIL_LEVEL.Presentlong == 1) tt += _Dashboard.FAULT_Warn_OIL_LEVEL.DName + " - ";
-            if (_Dashboard.FAULT_Warn_OIL_TEMP.Presentlong == 1) tt += _Dashboard.FAULT_Warn_OIL_TEMP.DName + " - ";
-            if (_Dashboard.FAULT_Warn_Gen_OF.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Gen_OF.DName + " - ";
-            if (_Dashboard.FAULT_Warn_Gen_UF.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Gen_UF.DName + " - ";
-            if (_Dashboard.FAULT_Warn_RWL.Presentlong == 1) tt += _Dashboard.FAULT_Warn_RWL.DName + " - ";
-            if (_Dashboard.FAULT_Warn_Charger.Presentlong == 1) tt += _Dashboard.FAULT_Warn_Charger.DName + " - ";
+            if (_Dashboard.FAULT_Warn_LLOP_Trip.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_LLOP_Trip.DName + " - ";
+            if (_Dashboard.FAULT_Warn_HWT_Trip.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_HWT_Trip.DName + " - ";
+            if (_Dashboard.FAULT_Warn_OIL_LEVEL.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_OIL_LEVEL.DName + " - ";
+            if (_Dashboard.FAULT_Warn_OIL_TEMP.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_OIL_TEMP.DName + " - ";
+            if (_Dashboard.FAULT_Warn_Gen_OF.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Gen_OF.DName + " - ";
+            if (_Dashboard.FAULT_Warn_Gen_UF.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Gen_UF.DName + " - ";
+            if (_Dashboard.FAULT_Warn_RWL.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_RWL.DName + " - ";
+            if (_Dashboard.FAULT_Warn_Charger.Presentlong == 1) faultNames += _Dashboard.FAULT_Warn_Charger.DName + " - ";
 
-            string wowarnt = "";
-            if (_Dashboard.Warn_FuelOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_FuelOpenwarn.DName + " - ";
-            if (_Dashboard.Warn_llopopenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_llopopenwarn.DName + " - ";
-            if (_Dashboard.Warn_HwtOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_HwtOpenwarn.DName + " - ";
-            if (_Dashboard.Warn_OILOpenwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_OILOpenwarn.DName + " - ";
+            string warningNames = "";
+            if (_Dashboard.Warn_FuelOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_FuelOpenwarn.DName + " - ";
+            if (_Dashboard.Warn_llopopenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_llopopenwarn.DName + " - ";
+            if (_Dashboard.Warn_HwtOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_HwtOpenwarn.DName + " - ";
+            if (_Dashboard.Warn_OILOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_OILOpenwarn.DName + " - ";
 
-            if (_Dashboard.Warn_Fuelwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_Fuelwarn.DName + " - ";
-            if (_Dashboard.Warn_ServicerunWarning.Presentlong == 1) wowarnt += _Dashboard.Warn_ServicerunWarning.DName + " - ";
-            if (_Dashboard.Warn_BatteryVoltwarn.Presentlong == 1) wowarnt += _Dashboard.Warn_BatteryVoltwarn.DName + " - ";
-            if (_Dashboard.Warn_SENSOR_COMMON_WARN.Presentlong == 1) wowarnt += _Dashboard.Warn_SENSOR_COMMON_WARN.DName + " - ";
+            if (_Dashboard.Warn_Fuelwarn.Presentlong == 1) warningNames += _Dashboard.Warn_Fuelwarn.DName + " - ";
+            if (_Dashboard.Warn_ServicerunWarning.Presentlong == 1) warningNames += _Dashboard.Warn_ServicerunWarning.DName + " - ";
+            if (_Dashboard.Warn_BatteryVoltwarn.Presentlong == 1) warningNames += _Dashboard.Warn_BatteryVoltwarn.DName + " - ";
+            if (_Dashboard.Warn_SENSOR_COMMON_WARN.Presentlong == 1) warningNames += _Dashboard.Warn_SENSOR_COMMON_WARN.DName + " - ";
 
 
             // When there are faults, the text cell is merged five rows deep so a long list can
             // wrap. "No Faults" takes a single row, with no vertical merge.
-            int n = 5;
-            if (tt == "")
+            int mergeRows = 5;
+            if (faultNames == "")
             {
-                tt = "No Faults";
-                n = 0;
+                faultNames = "No Faults";
+                mergeRows = 0;
             }
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
             DataFill(ref worksheet, ref row, 9, "Fault", "H");
             row++;
-            // When n is 5, DataFill moves row down 4, so the next block starts below the merged
+            // When mergeRows is 5, DataFill moves row down 4, so the next block starts below the merged
             // area.
-            DataFill(ref worksheet, ref row, 10, tt, "N", n);
+            DataFill(ref worksheet, ref row, 10, faultNames, "N", mergeRows);
 
 
             // The same five-row rule applies to the warning text.
-            n = 5;
-            if (wowarnt == "")
+            mergeRows = 5;
+            if (warningNames == "")
             {
-                wowarnt = "No Warning";
-                n = 0;
+                warningNames = "No Warning";
+                mergeRows = 0;
             }
             row++;
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
             DataFill(ref worksheet, ref row, 9, "Warning Status", "H");
             row++;
-            DataFill(ref worksheet, ref row, 10, wowarnt, "N", n);
+            DataFill(ref worksheet, ref row, 10, warningNames, "N", mergeRows);
 
             #endregion Dashboard
         }
