@@ -8,8 +8,9 @@ namespace CreateFile
 {
     /// <summary>
     /// Builds the Excel recording sheet, the settings, event and fault reports, and the binary
-    /// settings file. Every public save method raises _UpdateProgressEventHandler without a null
-    /// check, so a handler must be attached before any of them is called.
+    /// settings file. The public save and load methods other than GenerateDashBoard raise
+    /// _UpdateProgressEventHandler without a null check, so a handler must be attached before any
+    /// of them is called.
     /// </summary>
     class CreateFileClass
     {
@@ -123,8 +124,9 @@ namespace CreateFile
 
                 string faultNames, warningNames;
                 #region dashboard data string
-                // A non-empty status string replaces the whole reading block with one 18-column
-                // cell. In that case the fault and warning columns stay empty for this row.
+                // A non-empty status string takes the place of the readings in one 18-column cell,
+                // narrower than their 27 columns. The rest of the row, faults and warnings too,
+                // stays empty.
                 if (_Dashboard.Rec_DashStatus.PresentString != "")
                 {
                     DashDataFill(ref worksheet, ref DAshPDFrowinc, 18, _Dashboard.Rec_DashStatus.PresentString, "N", 0);
@@ -525,7 +527,7 @@ namespace CreateFile
                     Objfill(ref br, _binEditSetting.Edit_ANN_ENGINE_RUNNING);
 
 
-                    // The file has no end marker after this entry. Extra bytes are ignored, and a
+                    // The file has no end marker after the last entry. Extra bytes are ignored, and a
                     // file that ends too early throws an end-of-stream error.
                     Objfill(ref br, _binEditSetting.Edit_DEVICE_ID);
                     Objfill(ref br, _binEditSetting.Edit_BAUD_RATE);
