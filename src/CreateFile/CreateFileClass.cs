@@ -81,7 +81,7 @@ namespace CreateFile
                 if (newbook)
                 {
                     _DashboardExcelPackage = new ExcelPackage();
-                    _DashboardExcelPackage.Workbook.Worksheets.Add("Recording"); ;
+                    _DashboardExcelPackage.Workbook.Worksheets.Add("Recording");
 
                 }
                 // Looked up by name, so the sheet name must match the one added above.
