@@ -1381,8 +1381,9 @@ namespace Device_parameter
                 div=10
             };
 
-            // The DName starts with a space, as do the other RPM labels. Any code that matches
-            // settings by name would have to keep that leading space.
+            // The DName starts with a space, as do the Under RPM, RPM delay and RPM action labels
+            // (but not Pick Up RPM or RPM Source). Any code that matches settings by name would
+            // have to keep that leading space.
             Edit_GEN_OVER_RPM = new Communicate.Para_Dis
             {
                 USBnobyts = 2,
