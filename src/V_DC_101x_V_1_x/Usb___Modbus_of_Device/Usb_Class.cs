@@ -538,11 +538,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
                 // The array filled here is the one sent in the exchange below. The other array
-                // receives the replies, despite the names.
-                ob.build_Write_USB(ref rspdata, 64, serialdata);
+                // receives the replies.
+                ob.build_Write_USB(ref Senddata, 64, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(rspdata, ref Senddata, 1500);
+                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1500);
                 // Only the last non-empty, non-null message is kept. Earlier errors are
                 // overwritten by later ones, and an all-empty result leaves strMsg empty, meaning
                 // success.
@@ -751,10 +751,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
-                ob.build_Write_USB(ref rspdata, 65, serialdata);
+                ob.build_Write_USB(ref Senddata, 65, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(rspdata, ref Senddata, 1000);
+                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string i in str_ret)
                 {
                     if (i != "")
@@ -796,10 +796,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
-                ob.build_Write_USB(ref rspdata, 66, serialdata);
+                ob.build_Write_USB(ref Senddata, 66, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(rspdata, ref Senddata, 1000);
+                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string i in str_ret)
                 {
                     if (i != "")
