@@ -594,7 +594,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 ob.Saperate_USBdata(ref serialdata);
                 int inp = 0;
-                int snonum = 1;
+                int sno = 1;
 
                 // Records are read back to back until the cursor reaches the end of the buffer.
                 // Each record is time, then date, then type, so the reply length is expected to be
@@ -602,19 +602,19 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 while (inp < serialdata.Length)
                 {
                     
-                    fault _rtc = new fault();
+                    fault entry = new fault();
                     // sno counts every record read, including the ones dropped below. The shown
                     // numbers can therefore have gaps, for example 1, 2, 4 when the third entry
                     // reads "NO".
-                    _rtc.sno = snonum++;
-                    _rtc.Time.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.Date.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.type.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.faulttype();
+                    entry.sno = sno++;
+                    entry.Time.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.Date.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.type.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.faulttype();
                     // Entries whose type text is "NO" after faulttype() are skipped and not added
                     // to the list.
-                    if(_rtc.type.PresentString!="NO")
-                    _val.Add(_rtc);
+                    if(entry.type.PresentString!="NO")
+                    _val.Add(entry);
                 }
                 
             }
@@ -653,24 +653,24 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 ob.Saperate_USBdata(ref serialdata);
                 int inp = 0;
-                int snonum = 1;
+                int sno = 1;
 
                 // The same record walk as FaultList: time, date, type per entry, until the buffer
                 // is used up.
                 while (inp < serialdata.Length)
                 {
 
-                    Event _rtc = new Event();
+                    Event entry = new Event();
                     // Numbering includes skipped entries, so it follows the position in the device
                     // log rather than the row count.
-                    _rtc.sno = snonum++;
-                    _rtc.Time.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.Date.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.type.USB_Big_Hex_to_value(ref inp, serialdata);
-                    _rtc.Eventtype();
+                    entry.sno = sno++;
+                    entry.Time.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.Date.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.type.USB_Big_Hex_to_value(ref inp, serialdata);
+                    entry.Eventtype();
                     // Entries whose type text becomes "NO" in Eventtype() are left out.
-                    if (_rtc.type.PresentString != "NO")
-                    _val.Add(_rtc);
+                    if (entry.type.PresentString != "NO")
+                    _val.Add(entry);
                 }
 
             }
