@@ -542,15 +542,15 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 ob.build_Write_USB(ref Senddata, 64, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1500);
+                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1500);
                 // Only the last non-empty, non-null message is kept. Earlier errors are
                 // overwritten by later ones, and an all-empty result leaves strMsg empty, meaning
                 // success.
-                foreach (string i in str_ret)
+                foreach (string message in messages)
                 {
-                    if (i != "")
-                        if (i != null)
-                            strMsg = i;
+                    if (message != "")
+                        if (message != null)
+                            strMsg = message;
                 }
                 // After a settings write, this port error is treated as the expected outcome and
                 // replaced with the instruction to replug the cable. It is not reported as a
@@ -754,12 +754,12 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 ob.build_Write_USB(ref Senddata, 65, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
-                foreach (string i in str_ret)
+                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                foreach (string message in messages)
                 {
-                    if (i != "")
-                        if (i != null)
-                            strMsg = i;
+                    if (message != "")
+                        if (message != null)
+                            strMsg = message;
                 }
             }
             catch (Exception ex)
@@ -799,12 +799,12 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 ob.build_Write_USB(ref Senddata, 66, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
-                foreach (string i in str_ret)
+                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                foreach (string message in messages)
                 {
-                    if (i != "")
-                        if (i != null)
-                            strMsg = i;
+                    if (message != "")
+                        if (message != null)
+                            strMsg = message;
                 }
             }
             catch (Exception ex)
@@ -869,12 +869,12 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 ob.build_Write_USB(ref Senddata, DescNo, serialdata);
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] str_ret = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
-                foreach (string i in str_ret)
+                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                foreach (string message in messages)
                 {
-                    if (i != "")
-                        if (i != null)
-                            strMsg = i;
+                    if (message != "")
+                        if (message != null)
+                            strMsg = message;
                 }
             }
             catch (Exception ex)
