@@ -832,42 +832,42 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
 
-                byte DescNo = 0;
+                byte funcode = 0;
                 byte[] serialdata = new byte[0];
                
                
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
-                string locname = "";
+                string text = "";
                 // opt 3 writes the location and opt 4 the control serial number, each padded to a
                 // fixed 20 characters by addstring.
                 if(opt == 3)
                 {
 
-                    locname += addstring(_val.Location, 20);
-                    DescNo = 67;
+                    text += addstring(_val.Location, 20);
+                    funcode = 67;
                 }
                 if (opt == 4)
                 {
-                    locname += addstring(_val.Control_Serial_No, 20);
-                    DescNo =  68;
+                    text += addstring(_val.Control_Serial_No, 20);
+                    funcode =  68;
                 }
 
                 // ASCII turns each character into one byte, so the padded 20-character string
                 // becomes 20 payload bytes. The NUL padding becomes zero bytes.
-                byte[] newser = Encoding.ASCII.GetBytes(locname);
+                byte[] bytes = Encoding.ASCII.GetBytes(text);
                 int j = 0;
                 // The bytes are copied into serialdata one at a time, growing the array by one
                 // each step.
-                while (newser.Length > j)
+                while (bytes.Length > j)
                 {
                     Array.Resize<byte>(ref serialdata, serialdata.Length + 1);
-                    serialdata[serialdata.Length - 1] = newser[j];
+                    serialdata[serialdata.Length - 1] = bytes[j];
                     j++;
                 }
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.build_Write_USB(ref Senddata, DescNo, serialdata);
+                ob.build_Write_USB(ref Senddata, funcode, serialdata);
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
                 string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string message in messages)
