@@ -24,7 +24,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Dashboard(ref Display_para _val)
         {
             
-            Communication ob = new Communication();
+            Communication com = new Communication();
            
             string strMsg = "";
 
@@ -32,16 +32,16 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             {
                 byte[] serialdata = new byte[0];
                 byte[] para = new byte[4];
-                ob.build_Read_USB(17, ref para);
+                com.build_Read_USB(17, ref para);
 
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata, 1500);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata, 1500);
                 // A non-empty message means the exchange failed, and the buffer is not parsed.
                 if (strMsg != "") return strMsg;
 
                 // Saperate_USBdata replaces the raw reply with the data bytes that the reads below
                 // walk through.
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
 
                 int inp = 0;
 
@@ -129,7 +129,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Setting_Import(ref EditClass_para _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -137,13 +137,13 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             {
                 byte[] serialdata = new byte[0];
                 byte[] para = new byte[4];
-                ob.build_Read_USB(18, ref para);
+                com.build_Read_USB(18, ref para);
 
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
 
                 int inp = 0;
 
@@ -347,7 +347,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Setting_Upload(EditClass_para _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -539,10 +539,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] rspdata = new byte[0][];
                 // The array filled here is the one sent in the exchange below. The other array
                 // receives the replies.
-                ob.build_Write_USB(ref Senddata, 64, serialdata);
+                com.build_Write_USB(ref Senddata, 64, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1500);
+                string[] messages = com.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1500);
                 // Only the last non-empty, non-null message is kept. Earlier errors are
                 // overwritten by later ones, and an all-empty result leaves strMsg empty, meaning
                 // success.
@@ -577,7 +577,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string FaultList(ref List<fault> _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -585,14 +585,14 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             {
                 byte[] serialdata = new byte[0];
                 byte[] para = new byte[4];
-                ob.build_Read_USB(19, ref para);
+                com.build_Read_USB(19, ref para);
 
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
                 int inp = 0;
                 int sno = 1;
 
@@ -636,7 +636,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string EventList(ref List<Event> _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -644,14 +644,14 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             {
                 byte[] serialdata = new byte[0];
                 byte[] para = new byte[4];
-                ob.build_Read_USB(20, ref para);
+                com.build_Read_USB(20, ref para);
 
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
                 int inp = 0;
                 int sno = 1;
 
@@ -692,7 +692,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string RTC_Import(ref RTC _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -700,14 +700,14 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             {
                 byte[] serialdata = new byte[0];
                 byte[] para = new byte[4];
-                ob.build_Read_USB(21, ref para);
+                com.build_Read_USB(21, ref para);
 
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
                 int inp = 0;
                 
                     // Time is read before date. This matches the order RTC_Upload writes them in.
@@ -735,7 +735,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string RTC_Upload(RTC _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -751,10 +751,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
-                ob.build_Write_USB(ref Senddata, 65, serialdata);
+                com.build_Write_USB(ref Senddata, 65, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                string[] messages = com.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string message in messages)
                 {
                     if (message != "")
@@ -780,7 +780,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Password_Upload(Password _val)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -796,10 +796,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 byte[][] Senddata = new byte[0][];
                 byte[][] rspdata = new byte[0][];
-                ob.build_Write_USB(ref Senddata, 66, serialdata);
+                com.build_Write_USB(ref Senddata, 66, serialdata);
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                string[] messages = com.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string message in messages)
                 {
                     if (message != "")
@@ -825,7 +825,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Device_Details_update(Device_detail _val,int opt)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -867,9 +867,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 }
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.build_Write_USB(ref Senddata, funcode, serialdata);
+                com.build_Write_USB(ref Senddata, funcode, serialdata);
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(70));
-                string[] messages = ob.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
+                string[] messages = com.com_Write_read_Data_USB_Cable(Senddata, ref rspdata, 1000);
                 foreach (string message in messages)
                 {
                     if (message != "")
@@ -918,7 +918,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         public string Device_details_Import(ref Device_detail _val, int pos)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
-            Communication ob = new Communication();
+            Communication com = new Communication();
 
             string strMsg = "";
 
@@ -929,19 +929,19 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 // pos 1 to 4 select product name, version, location or control serial number. Each
                 // uses its own read code.
                 if (pos == 1)
-                    ob.build_Read_USB(22, ref para);
+                    com.build_Read_USB(22, ref para);
                 else if (pos == 2)
-                    ob.build_Read_USB(23, ref para);
+                    com.build_Read_USB(23, ref para);
                 else if (pos == 3)
-                    ob.build_Read_USB(24, ref para);
+                    com.build_Read_USB(24, ref para);
                 else if (pos == 4)
-                    ob.build_Read_USB(25, ref para);
+                    com.build_Read_USB(25, ref para);
 
-                strMsg = ob.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
+                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
-                ob.Saperate_USBdata(ref serialdata);
+                com.Saperate_USBdata(ref serialdata);
                 // Each reply byte becomes one ASCII character.
                 char[] c = Encoding.ASCII.GetString(serialdata).ToArray();
                
