@@ -31,11 +31,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
-                com.build_Read_USB(17, ref para);
+                byte[] request = new byte[4];
+                com.build_Read_USB(17, ref request);
 
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata, 1500);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata, 1500);
                 // A non-empty message means the exchange failed, and the buffer is not parsed.
                 if (strMsg != "") return strMsg;
 
@@ -136,11 +136,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
-                com.build_Read_USB(18, ref para);
+                byte[] request = new byte[4];
+                com.build_Read_USB(18, ref request);
 
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
                 com.Saperate_USBdata(ref serialdata);
@@ -584,11 +584,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
-                com.build_Read_USB(19, ref para);
+                byte[] request = new byte[4];
+                com.build_Read_USB(19, ref request);
 
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
@@ -643,11 +643,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
-                com.build_Read_USB(20, ref para);
+                byte[] request = new byte[4];
+                com.build_Read_USB(20, ref request);
 
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,2000);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata,2000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
@@ -699,11 +699,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
-                com.build_Read_USB(21, ref para);
+                byte[] request = new byte[4];
+                com.build_Read_USB(21, ref request);
 
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata,1000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
@@ -925,19 +925,19 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             try
             {
                 byte[] serialdata = new byte[0];
-                byte[] para = new byte[4];
+                byte[] request = new byte[4];
                 // pos 1 to 4 select product name, version, location or control serial number. Each
                 // uses its own read code.
                 if (pos == 1)
-                    com.build_Read_USB(22, ref para);
+                    com.build_Read_USB(22, ref request);
                 else if (pos == 2)
-                    com.build_Read_USB(23, ref para);
+                    com.build_Read_USB(23, ref request);
                 else if (pos == 3)
-                    com.build_Read_USB(24, ref para);
+                    com.build_Read_USB(24, ref request);
                 else if (pos == 4)
-                    com.build_Read_USB(25, ref para);
+                    com.build_Read_USB(25, ref request);
 
-                strMsg = com.com_Write_read_Data_USB_Cable(para, ref serialdata,1000);
+                strMsg = com.com_Write_read_Data_USB_Cable(request, ref serialdata,1000);
                 if (strMsg != "") return strMsg;
 
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(50));
