@@ -126,11 +126,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
                 // Exception text becomes the return value, so decoding errors surface the same way
                 // as link errors.
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -383,9 +383,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
              
 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally 
             {
@@ -647,9 +647,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
                 
             }
             finally
@@ -735,9 +735,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
 
             }
-            catch (Exception laksoo)
+            catch (Exception ex)
             {
-                result = laksoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -810,9 +810,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                         _val.Add(st);
                 }
             }
-            catch (Exception laksoo)
+            catch (Exception ex)
             {
-                result = laksoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -863,9 +863,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -920,9 +920,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -996,9 +996,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally
             {
@@ -1189,9 +1189,9 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                
 
             }
-            catch (Exception lakoo)
+            catch (Exception ex)
             {
-                result = lakoo.Message;
+                result = ex.Message;
             }
             finally
             {
