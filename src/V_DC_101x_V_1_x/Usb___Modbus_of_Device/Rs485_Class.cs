@@ -48,13 +48,13 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] rec = new byte[0][];
                 byte[][] send = new byte[0][];
                 com.build_Holding_reg(1000,22,ref send);
-                // Each element of x is the error text for one request frame. The loop keeps the
+                // Each element of errors is the error text for one request frame. The loop keeps the
                 // last non-empty one, so earlier errors are overwritten when several frames fail.
-                string[] x = com.com_Write_read_Data(send, ref rec, 500);
-                foreach (string a in x)
+                string[] errors = com.com_Write_read_Data(send, ref rec, 500);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 // Nothing is decoded when any frame reported an error. This leaves _val holding
                 // its previous readings.
@@ -162,11 +162,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] rec = new byte[0][];
                 byte[][] send = new byte[0][];
                 com.build_Holding_reg(2000, 350, ref send);
-              string[] x = com.com_Write_read_Data(send, ref rec, 1500);
-                foreach (string a in x)
+              string[] errors = com.com_Write_read_Data(send, ref rec, 1500);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 // An early return leaves _val untouched. The finally block still reports 100.
                 if (result != "")
@@ -638,11 +638,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                 // A write has no payload to decode. Only the error texts matter, and the last
                 // non-empty one is returned.
-                string[] x = com.com_Write_read_Data(send, ref rec, 1500);
-                foreach (string a in x)
+                string[] errors = com.com_Write_read_Data(send, ref rec, 1500);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
 
 
@@ -690,11 +690,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                         this._UpdateProgressEvent(this, new Device_parameter.UpdateProgressEventArgs(30 + (i * 10)));
                     }
                 }
-             string[] x = com.com_Write_read_Data(send, ref rec, 1500);
-                foreach (string a in x)
+             string[] errors = com.com_Write_read_Data(send, ref rec, 1500);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 if (result != "")
                 {
@@ -776,12 +776,12 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                     }
 
                 }
-                string[] x = com.com_Write_read_Data(send, ref rec, 1000);
+                string[] errors = com.com_Write_read_Data(send, ref rec, 1000);
 
-                foreach (string a in x)
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 if (result != "")
                 {
@@ -842,11 +842,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] rec = new byte[0][];
                 byte[][] send = new byte[0][];
                 com.build_Holding_reg(6000, 4, ref send);
-                string[] x = com.com_Write_read_Data(send, ref rec, 1000);
-                foreach (string a in x)
+                string[] errors = com.com_Write_read_Data(send, ref rec, 1000);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 if (result != "")
                 {
@@ -911,11 +911,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                     this._UpdateProgressEvent(this, new Device_parameter.UpdateProgressEventArgs(70));
                 }
 
-                string[] x = com.com_Write_read_Data(send, ref rec, 1000);
-                foreach (string a in x)
+                string[] errors = com.com_Write_read_Data(send, ref rec, 1000);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
 
 
@@ -982,11 +982,11 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 // 10 registers match the 20 bytes produced by addstring.
                 com.build_Write_reg(st_addr, 10, data, ref send);
 
-                string[] x = com.com_Write_read_Data(send, ref rec, 1000);
-                foreach (string a in x)
+                string[] errors = com.com_Write_read_Data(send, ref rec, 1000);
+                foreach (string error in errors)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 if (this._UpdateProgressEvent != null)
                 {
@@ -1065,13 +1065,13 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 {
                     com.build_Holding_reg(6200, (7+3), ref send);
 
-                    string[] x = com.com_Write_read_Data(send, ref rec, 500);
+                    string[] errors = com.com_Write_read_Data(send, ref rec, 500);
 
 
-                    foreach (string a in x)
+                    foreach (string error in errors)
                     {
-                        if (a != "" && a != null)
-                            result = a;
+                        if (error != "" && error != null)
+                            result = error;
                     }
                     if (result != "")
                     {
@@ -1101,13 +1101,13 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                     com.build_Holding_reg(6220, (7 + 3), ref send);
 
-                    string[] x = com.com_Write_read_Data(send, ref rec, 500);
+                    string[] errors = com.com_Write_read_Data(send, ref rec, 500);
 
 
-                    foreach (string a in x)
+                    foreach (string error in errors)
                     {
-                        if (a != "" && a != null)
-                            result = a;
+                        if (error != "" && error != null)
+                            result = error;
                     }
                     if (result != "")
                     {
@@ -1131,13 +1131,13 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 {
                     com.build_Holding_reg(6240, 10, ref send);
 
-                    string[] x = com.com_Write_read_Data(send, ref rec, 500);
+                    string[] errors = com.com_Write_read_Data(send, ref rec, 500);
 
 
-                    foreach (string a in x)
+                    foreach (string error in errors)
                     {
-                        if (a != "" && a != null)
-                            result = a;
+                        if (error != "" && error != null)
+                            result = error;
                     }
                     if (result != "")
                     {
@@ -1165,10 +1165,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 string[] x1 = com.com_Write_read_Data(send, ref rec, 500);
 
 
-                foreach (string a in x1)
+                foreach (string error in x1)
                 {
-                    if (a != "" && a != null)
-                        result = a;
+                    if (error != "" && error != null)
+                        result = error;
                 }
                 if (result != "")
                 {
