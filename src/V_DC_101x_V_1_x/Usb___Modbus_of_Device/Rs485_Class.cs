@@ -1045,7 +1045,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 //..........................DEVICE_DETAILS_export...........................
 
         
-        public string Device_details_Import(ref Device_parameter.Device_detail _val,int pos)
+        public string Device_details_Import(ref Device_parameter.Device_detail _val,int opt)
         {
             if (this._UpdateProgressEvent != null)
             {
@@ -1061,7 +1061,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 byte[][] send = new byte[0][];
                 byte[] data = new byte[0];
 
-                if (pos == 1)
+                if (opt == 1)
                 {
                     com.build_Holding_reg(6200, (7+3), ref send);
 
@@ -1096,7 +1096,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 }
 
 
-                if (pos == 2)
+                if (opt == 2)
                 {
 
                     com.build_Holding_reg(6220, (7 + 3), ref send);
@@ -1127,7 +1127,7 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                 }
 
-                if (pos == 3)
+                if (opt == 3)
                 {
                     com.build_Holding_reg(6240, 10, ref send);
 
@@ -1157,8 +1157,8 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
 
                 }
 
-                // Any pos other than 1 to 4 returns an empty result, having read nothing.
-                if (pos != 4)
+                // Any opt other than 1 to 4 returns an empty result, having read nothing.
+                if (opt != 4)
                     return result;
                 com.build_Holding_reg(6260, 10, ref send);
 
