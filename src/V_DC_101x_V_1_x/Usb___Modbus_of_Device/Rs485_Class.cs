@@ -1022,19 +1022,19 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
         private string addstring(string _val,int len)
         {
             string data = "";
-            char[] fa = _val.ToArray();
-            char[] address = new char[len];
+            char[] chars = _val.ToArray();
+            char[] padded = new char[len];
 
             int k = 1;
-            for (int j = 0; j < fa.Length; j++)
+            for (int j = 0; j < chars.Length; j++)
             {
 
-                address[j] = fa[j];
+                padded[j] = chars[j];
                 k++;
             }
-            for (int j= 0; j < address.Length; j++)
+            for (int j= 0; j < padded.Length; j++)
             {
-                data = data + address[j];
+                data = data + padded[j];
             }
             return data;
         }
