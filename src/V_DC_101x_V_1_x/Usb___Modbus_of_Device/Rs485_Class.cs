@@ -1025,12 +1025,10 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
             char[] chars = _val.ToArray();
             char[] padded = new char[len];
 
-            int k = 1;
             for (int j = 0; j < chars.Length; j++)
             {
 
                 padded[j] = chars[j];
-                k++;
             }
             for (int j= 0; j < padded.Length; j++)
             {
