@@ -714,21 +714,21 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 // type.
                 while (pos < data.Length)
                 {
-                    Device_parameter.fault st = new Device_parameter.fault();
+                    Device_parameter.fault entry = new Device_parameter.fault();
                     // The serial number advances even for skipped records. Numbers therefore
                     // reflect the slot position in the log, not the count of shown entries.
-                    st.sno = sno++;
-                    st.Time.RS485_Big_Hex_to_value(ref pos, data);
-                    st.Date.RS485_Big_Hex_to_value(ref pos, data);
-                    st.type.RS485_Big_Hex_to_value(ref pos, data);
-                    st.faulttype();
+                    entry.sno = sno++;
+                    entry.Time.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.Date.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.type.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.faulttype();
                     // Slots whose type decodes to "NO" are dropped, so empty log slots do not
                     // appear in the list.
-                    if (st.type.PresentString != "NO")
+                    if (entry.type.PresentString != "NO")
                     {
                         // Entries are appended to the caller's list, so pass an empty list to
                         // avoid duplicates from an earlier read.
-                        _val.Add(st);
+                        _val.Add(entry);
                     }
 
                 }
@@ -799,15 +799,15 @@ namespace V_DC_101x_V_1_x.Usb___Modbus_of_Device
                 int sno = 1;
                 while (pos < data.Length)
                 {
-                    Device_parameter.Event st = new Device_parameter.Event();
-                    st.sno = sno++;
-                    st.Time.RS485_Big_Hex_to_value(ref pos, data);
-                    st.Date.RS485_Big_Hex_to_value(ref pos, data);
-                    st.type.RS485_Big_Hex_to_value(ref pos, data);
-                    st.Eventtype();
+                    Device_parameter.Event entry = new Device_parameter.Event();
+                    entry.sno = sno++;
+                    entry.Time.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.Date.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.type.RS485_Big_Hex_to_value(ref pos, data);
+                    entry.Eventtype();
                     // Blank slots ("NO") are skipped, and sno still counts them.
-                    if (st.type.PresentString != "NO")
-                        _val.Add(st);
+                    if (entry.type.PresentString != "NO")
+                        _val.Add(entry);
                 }
             }
             catch (Exception ex)
