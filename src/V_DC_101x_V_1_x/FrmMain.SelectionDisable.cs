@@ -282,7 +282,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_OVER_RPM.Checked = true;
                     else
                         chk_GEN_OVER_RPM.Checked = false;
@@ -317,7 +317,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_UNDER_RPM.Checked = true;
                     else
                         chk_GEN_UNDER_RPM.Checked = false;
@@ -348,7 +348,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_C_DIS_ALT_VOL.Checked = true;
                     else
                         chk_GEN_C_DIS_ALT_VOL.Checked = false;
@@ -380,7 +380,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_CHOKE_PRE_TIME.Checked = true;
                     else
                         chk_CHOKE_PRE_TIME.Checked = false;
@@ -412,7 +412,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_CHOKE_POST_TIME.Checked = true;
                     else
                         chk_CHOKE_POST_TIME.Checked = false;
@@ -443,7 +443,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_FUEL_LEVEL_WARN.Checked = true;
                     else
                         chk_FUEL_LEVEL_WARN.Checked = false;
@@ -474,7 +474,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_FUEL_LEVEL_TRIP.Checked = true;
                     else
                         chk_FUEL_LEVEL_TRIP.Checked = false;
@@ -505,7 +505,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_LLOP_LOW_TRIP.Checked = true;
                     else
                         chk_LLOP_LOW_TRIP.Checked = false;
@@ -536,7 +536,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_HWT_HIGH_TEMP.Checked = true;
                     else
                         chk_HWT_HIGH_TEMP.Checked = false;
@@ -567,7 +567,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_OIL_HIGH_TEMP.Checked = true;
                     else
                         chk_OIL_HIGH_TEMP.Checked = false;
@@ -598,7 +598,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_CHARGING_VOL.Checked = true;
                     else
                         chk_CHARGING_VOL.Checked = false;
@@ -629,7 +629,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_BATT_UNDER_VOL.Checked = true;
                     else
                         chk_BATT_UNDER_VOL.Checked = false;
@@ -662,7 +662,7 @@ namespace V_DC_101x_V_1_x
                 if (sender is TextBox combo)
                 {
                     // 체크박스
-                    if (combo.Text.ToString().Replace(".", string.Empty) == "65535")
+                    if (combo.Text.Replace(".", string.Empty) == "65535")
                         chk_BATT_OVER_VOL.Checked = true;
                     else
                         chk_BATT_OVER_VOL.Checked = false;
