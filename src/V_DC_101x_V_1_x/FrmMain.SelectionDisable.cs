@@ -279,10 +279,10 @@ namespace V_DC_101x_V_1_x
             // the box, which makes the input editable again.
             Edit_GEN_OVER_RPM.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_OVER_RPM.Checked = true;
                     else
                         chk_GEN_OVER_RPM.Checked = false;
@@ -314,10 +314,10 @@ namespace V_DC_101x_V_1_x
             // with 65535.
             Edit_GEN_UNDER_RPM.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_UNDER_RPM.Checked = true;
                     else
                         chk_GEN_UNDER_RPM.Checked = false;
@@ -345,10 +345,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_GEN_C_DIS_ALT_VOL.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_GEN_C_DIS_ALT_VOL.Checked = true;
                     else
                         chk_GEN_C_DIS_ALT_VOL.Checked = false;
@@ -377,10 +377,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_CHOKE_PRE_TIME.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_CHOKE_PRE_TIME.Checked = true;
                     else
                         chk_CHOKE_PRE_TIME.Checked = false;
@@ -409,10 +409,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_CHOKE_POST_TIME.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_CHOKE_POST_TIME.Checked = true;
                     else
                         chk_CHOKE_POST_TIME.Checked = false;
@@ -440,10 +440,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_FUEL_LEVEL_WARN.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_FUEL_LEVEL_WARN.Checked = true;
                     else
                         chk_FUEL_LEVEL_WARN.Checked = false;
@@ -471,10 +471,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_FUEL_LEVEL_TRIP.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_FUEL_LEVEL_TRIP.Checked = true;
                     else
                         chk_FUEL_LEVEL_TRIP.Checked = false;
@@ -502,10 +502,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_LLOP_LOW_TRIP.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_LLOP_LOW_TRIP.Checked = true;
                     else
                         chk_LLOP_LOW_TRIP.Checked = false;
@@ -533,10 +533,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_HWT_HIGH_TEMP.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_HWT_HIGH_TEMP.Checked = true;
                     else
                         chk_HWT_HIGH_TEMP.Checked = false;
@@ -564,10 +564,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_OIL_HIGH_TEMP.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_OIL_HIGH_TEMP.Checked = true;
                     else
                         chk_OIL_HIGH_TEMP.Checked = false;
@@ -595,10 +595,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_CHARGING_VOL.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_CHARGING_VOL.Checked = true;
                     else
                         chk_CHARGING_VOL.Checked = false;
@@ -626,10 +626,10 @@ namespace V_DC_101x_V_1_x
             });
             Edit_BATT_UNDER_VOL.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_BATT_UNDER_VOL.Checked = true;
                     else
                         chk_BATT_UNDER_VOL.Checked = false;
@@ -659,10 +659,10 @@ namespace V_DC_101x_V_1_x
             // including empty text, unticks it.
             Edit_BATT_OVER_VOL.TextChanged += new EventHandler((sender, e) =>
             {
-                if (sender is TextBox combo)
+                if (sender is TextBox box)
                 {
                     // 체크박스
-                    if (combo.Text.Replace(".", string.Empty) == "65535")
+                    if (box.Text.Replace(".", string.Empty) == "65535")
                         chk_BATT_OVER_VOL.Checked = true;
                     else
                         chk_BATT_OVER_VOL.Checked = false;
