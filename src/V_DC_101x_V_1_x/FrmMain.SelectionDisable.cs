@@ -15,10 +15,10 @@ namespace V_DC_101x_V_1_x
             // they read its fields as item indexes into the sensor-type combo boxes. Each call to
             // this method subscribes every handler again, so it has to run only once per form, or
             // every event would run its handler more than once.
-            Device_parameter.EditClass_para f = new Device_parameter.EditClass_para();
+            Device_parameter.EditClass_para defaults = new Device_parameter.EditClass_para();
             
             // Ticking marks the HWT sensor type as off: the combo box is greyed out and shows the
-            // item at index f.G_UNDER_RPM_OFF. Unticking only re-enables the combo box and leaves
+            // item at index defaults.G_UNDER_RPM_OFF. Unticking only re-enables the combo box and leaves
             // its text as it is.
             chk_HWT_SENSOR_TYPE.CheckedChanged += new EventHandler((sender, e) =>
             {
@@ -31,11 +31,11 @@ namespace V_DC_101x_V_1_x
                     Panel pnl = (Panel)check.Parent;
                     // If no control with that name and type is found, "as" gives null and the
                     // Enabled assignment below throws.
-                    ComboBox cmoNAme = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
+                    ComboBox combo = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
                     const string converted = null; // On Click 이벤트 발생 시 해당 변수에 괄호를 제외한 문자열 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    cmoNAme.Enabled = !check.Checked;
+                    combo.Enabled = !check.Checked;
 
                     
                     // 체크박스의 상태가 변함에 따라 On, Off 콤보박스의 데이터 설정
@@ -48,8 +48,8 @@ namespace V_DC_101x_V_1_x
                         {
                             // Items[...] is typed object, so this is a reference comparison
                             // against null and not a string comparison.
-                            if(cmoNAme.Items[f.G_UNDER_RPM_OFF] != converted)
-                                cmoNAme.Text = cmoNAme.Items[f.G_UNDER_RPM_OFF].ToString();
+                            if(combo.Items[defaults.G_UNDER_RPM_OFF] != converted)
+                                combo.Text = combo.Items[defaults.G_UNDER_RPM_OFF].ToString();
                         }
                         catch(Exception ex)
                         {
@@ -93,18 +93,18 @@ namespace V_DC_101x_V_1_x
             });
 
             // Same as the HWT handler, but the off text comes from the item at index
-            // f.FUEL_PRESSURE1.
+            // defaults.FUEL_PRESSURE1.
             chk_FUEL_SENSOR_TYPE.CheckedChanged += new EventHandler((sender, e) =>
             {
                 if (sender is CheckBox check)
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    ComboBox cmoNAme = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
+                    ComboBox combo = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
                     const string converted = null; // On Click 이벤트 발생 시 해당 변수에 괄호를 제외한 문자열 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    cmoNAme.Enabled = !check.Checked;
+                    combo.Enabled = !check.Checked;
 
                     
                     // 체크박스의 상태가 변함에 따라 On, Off 콤보박스의 데이터 설정
@@ -114,8 +114,8 @@ namespace V_DC_101x_V_1_x
                         // combo box is left disabled with its previous text.
                         try
                         {
-                            if(cmoNAme.Items[f.FUEL_PRESSURE1] != converted)
-                                cmoNAme.Text = cmoNAme.Items[f.FUEL_PRESSURE1].ToString();
+                            if(combo.Items[defaults.FUEL_PRESSURE1] != converted)
+                                combo.Text = combo.Items[defaults.FUEL_PRESSURE1].ToString();
                         }
                         catch(Exception ex)
                         {
@@ -159,11 +159,11 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    ComboBox cmoNAme = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
+                    ComboBox combo = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
                     const string converted = null; // On Click 이벤트 발생 시 해당 변수에 괄호를 제외한 문자열 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    cmoNAme.Enabled = !check.Checked;
+                    combo.Enabled = !check.Checked;
 
                     
                     // 체크박스의 상태가 변함에 따라 On, Off 콤보박스의 데이터 설정
@@ -171,7 +171,7 @@ namespace V_DC_101x_V_1_x
                     {
                         // Text is set to null when the box is ticked. Unticking assigns nothing,
                         // so the combo box keeps whatever text it has.
-                        cmoNAme.Text = converted;
+                        combo.Text = converted;
                     }
                 }
             });
@@ -204,11 +204,11 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    ComboBox cmoNAme = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
+                    ComboBox combo = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as ComboBox;
                     const string converted = null; // On Click 이벤트 발생 시 해당 변수에 괄호를 제외한 문자열 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    cmoNAme.Enabled = !check.Checked;
+                    combo.Enabled = !check.Checked;
 
                     
                     // 체크박스의 상태가 변함에 따라 On, Off 콤보박스의 데이터 설정
@@ -216,7 +216,7 @@ namespace V_DC_101x_V_1_x
                     {
                         // Like LLOP, ticking assigns the null constant as the text. No item index
                         // is read.
-                        cmoNAme.Text = converted;
+                        combo.Text = converted;
                     }
                 }
             });
