@@ -598,8 +598,8 @@ namespace V_DC_101x_V_1_x
         private delegate string _EventFill(List<Event> _list);
         private delegate string _FaultFill(List<fault> _list);
         private delegate string _Import_Display(Display_para _disp);
-        private delegate void _LBLSignal(int _i);
-        private delegate string _Password_GET_Set(ref Password rtc, int optn);
+        private delegate void _LBLSignal(int state);
+        private delegate string _Password_GET_Set(ref Password pass, int optn);
         private delegate string _RTC_GET_Set(ref RTC rtc, int optn);
         private delegate void _Status(string val);
     }

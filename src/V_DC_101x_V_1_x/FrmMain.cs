@@ -316,16 +316,16 @@ namespace V_DC_101x_V_1_x
         /// <summary>
         /// 1 marks the signal label green (last reading answered), 0 red.
         /// </summary>
-        private void LBLSignal(int _i)
+        private void LBLSignal(int state)
         {
             try
             {
                 if (InvokeRequired)
                 {
-                    Invoke(new _LBLSignal(LBLSignal), _i);
+                    Invoke(new _LBLSignal(LBLSignal), state);
                     return;
                 }
-                _signalPainter.fontch = _i == 1 ? Color.Green : Color.Red;
+                _signalPainter.fontch = state == 1 ? Color.Green : Color.Red;
                 rsdisplbl_signal.ForeColor = _signalPainter.fontch;
                 rsdisplbl_signal.Invalidate();
             }
@@ -526,18 +526,18 @@ namespace V_DC_101x_V_1_x
         /// <summary>
         /// optn 1 reads the password from pass_txtPasswordchange, within its Min..Max.
         /// </summary>
-        private string Password_GET_Set(ref Password rtc, int optn)
+        private string Password_GET_Set(ref Password pass, int optn)
         {
             try
             {
                 if (InvokeRequired)
-                    return (string)Invoke(new _Password_GET_Set(Password_GET_Set), rtc, optn);
+                    return (string)Invoke(new _Password_GET_Set(Password_GET_Set), pass, optn);
 
                 if (optn == 1)
                 {
-                    rtc.Pass.Get_Long(pass_txtPasswordchange);
-                    if (rtc.Pass.Presentlong < rtc.Pass.Min || rtc.Pass.Presentlong > rtc.Pass.Max)
-                        return "Please enter correct value in range " + rtc.Pass.Min + " to " + rtc.Pass.Max + " .";
+                    pass.Pass.Get_Long(pass_txtPasswordchange);
+                    if (pass.Pass.Presentlong < pass.Pass.Min || pass.Pass.Presentlong > pass.Pass.Max)
+                        return "Please enter correct value in range " + pass.Pass.Min + " to " + pass.Pass.Max + " .";
                 }
             }
             catch (Exception X)
