@@ -244,10 +244,10 @@ namespace V_DC_101x_V_1_x
         /// </summary>
         private void rtc_Btn_clearall_Click(object sender, EventArgs e)
         {
-            RTC temp = new RTC();
-            RTC_GET_Set(ref temp, 0);
-            Device_detail temp1 = new Device_detail();
-            Device_Detail(ref temp1, 0);
+            RTC rtc = new RTC();
+            RTC_GET_Set(ref rtc, 0);
+            Device_detail details = new Device_detail();
+            Device_Detail(ref details, 0);
             pass_txtPasswordchange.Text = "";
         }
 
