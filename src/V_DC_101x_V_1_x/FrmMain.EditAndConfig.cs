@@ -254,7 +254,6 @@ namespace V_DC_101x_V_1_x
         private void selectUsbPortToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog sfd_sheet = new SaveFileDialog();
-            string filename = "";
             // The date is appended to the suggested file name, so combined reports saved on
             // different days get distinct default names.
             sfd_sheet.FileName = _device_details.Product_Name + "_" + _device_details.Version + "_Combine_" + System.DateTime.Now.ToString("_dd_MM_yy");
@@ -262,7 +261,7 @@ namespace V_DC_101x_V_1_x
             DialogResult dr = sfd_sheet.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                filename = sfd_sheet.FileName;
+                string filename = sfd_sheet.FileName;
                 // The export runs off the UI thread, and filename is captured only after the
                 // dialog returns OK, so the thread always has a chosen path.
                 Thread expmorefn = new Thread(delegate()
@@ -276,7 +275,6 @@ namespace V_DC_101x_V_1_x
         private void Edit_btnSaveinPC_Click(object sender, EventArgs e)
         {
             SaveFileDialog sfd_sheet = new SaveFileDialog();
-            string filename = "";
             // Includes hours, minutes and seconds so repeated saves on the same day do not suggest
             // the same name.
             sfd_sheet.FileName = _device_details.Product_Name + "_" + _device_details.Version + System.DateTime.Now.ToString("_dd_MM_HH_mm_ss");
@@ -284,7 +282,7 @@ namespace V_DC_101x_V_1_x
             DialogResult dr = sfd_sheet.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                filename = sfd_sheet.FileName;
+                string filename = sfd_sheet.FileName;
                 Thread savepc = new Thread(delegate()
                 {
                     Export_Escon_Sheet(filename);
