@@ -301,7 +301,7 @@ namespace V_DC_101x_V_1_x
                 string fname = ofd.FileName;
                 Thread thb = new Thread(delegate()
                 {
-                    // The firmware load runs on its own thread using the path captured before the
+                    // The settings file is read on its own thread from the path captured before the
                     // thread starts.
                     Signal_Bin_Update(fname);
                 });

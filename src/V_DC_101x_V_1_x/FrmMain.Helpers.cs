@@ -591,7 +591,7 @@ namespace V_DC_101x_V_1_x
 
         /// <summary>
         /// Delegate signatures for marshalling worker-thread calls onto the UI thread. The ref
-        /// parameters let results flow back to the caller.
+        /// parameters are not carried back by Invoke; results reach the caller through the objects.
         /// </summary>
         private delegate string _DeviceSetting(ref EditClass_para _edit, int selopt);
         private delegate string _Device_Detail(ref Device_detail _edit, int selopt);
