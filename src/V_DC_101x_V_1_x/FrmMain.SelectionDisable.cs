@@ -259,18 +259,18 @@ namespace V_DC_101x_V_1_x
                     Panel pnl = (Panel)check.Parent;
                     // The input here must be a TextBox named "Edit_" plus the suffix, in the same
                     // panel as the check box. If it is missing, the Enabled line throws.
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
                         // Writing the text raises TextChanged on the input. That sets Checked to
                         // true, which it already is, so no second CheckedChanged follows.
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -297,16 +297,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -330,16 +330,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -362,16 +362,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -394,16 +394,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -425,16 +425,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -456,16 +456,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -487,16 +487,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -518,16 +518,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -549,16 +549,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -580,16 +580,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -611,16 +611,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
@@ -642,16 +642,16 @@ namespace V_DC_101x_V_1_x
                 {
                     string chkName = check.Name.Replace("chk_", "");     //체크박스이름과 db컬럼명 같게 만든 부분
                     Panel pnl = (Panel)check.Parent;
-                    TextBox tbxName = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
+                    TextBox box = pnl.Controls.Find("Edit_" + chkName, true).FirstOrDefault() as TextBox;
                     const string converted = "65535"; // On Click 이벤트 발생 시 해당 변수에 65535값 저장
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 활성화 상태 설정
-                    tbxName.Enabled = !check.Checked;
+                    box.Enabled = !check.Checked;
 
                     // 체크박스의 상태가 변함에 따라 텍스트박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        tbxName.Text = converted;
+                        box.Text = converted;
                     }
                 }
             });
