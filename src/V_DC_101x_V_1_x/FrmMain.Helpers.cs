@@ -601,7 +601,7 @@ namespace V_DC_101x_V_1_x
         private delegate void _LBLSignal(int state);
         private delegate string _Password_GET_Set(ref Password pass, int optn);
         private delegate string _RTC_GET_Set(ref RTC rtc, int optn);
-        private delegate void _Status(string val);
+        private delegate void _Status(string message);
     }
 
 }

@@ -99,14 +99,14 @@ namespace V_DC_101x_V_1_x
         /// <summary>
         /// Shows a result or an error in the status line; may be called from any thread.
         /// </summary>
-        private void Status(string val)
+        private void Status(string message)
         {
             try
             {
                 if (InvokeRequired)
-                    Invoke(new _Status(Status), val);
+                    Invoke(new _Status(Status), message);
                 else
-                    lblMessage.Text = val;
+                    lblMessage.Text = message;
             }
             catch
             {
@@ -118,16 +118,16 @@ namespace V_DC_101x_V_1_x
         /// again. The tabs stay enabled: the Edit tab's rules read their inputs' Enabled while a
         /// job fills them.
         /// </summary>
-        private void ForStillworking(int val)
+        private void ForStillworking(int busy)
         {
             try
             {
                 if (InvokeRequired)
                 {
-                    Invoke((MethodInvoker)delegate { ForStillworking(val); });
+                    Invoke((MethodInvoker)delegate { ForStillworking(busy); });
                     return;
                 }
-                bool idle = val == 0;
+                bool idle = busy == 0;
                 menuStrip1.Enabled = idle;
                 foreach (Button b in new Button[] { Disp_btnRead, edit_btnImport, Edit_btnupload, Edit_btnClear, Edit_btnSaveinPC,
                     Edit_btnSelect_Bin, fault_btnread, Event_btnread, RTCnPass_Buttonread, RTCnPass_btnSystemsettimne,
