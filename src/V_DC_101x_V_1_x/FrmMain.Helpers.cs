@@ -34,12 +34,10 @@ namespace V_DC_101x_V_1_x
 
                 Owner.toolusbPort.Items.Clear();
                 string[] ports = Comm.COMPORT_List();
-                for (int index = 0; index < ports.Length; index++)
+                foreach (string port in ports)
                 {
-                    string port = ports[index];
                     Owner.toolusbPort.Items.Add(port);
-                    int found = Owner.toolusbPort.Items.IndexOf(port);
-                    if (found == -1)
+                    if (Owner.toolusbPort.Items.IndexOf(port) == -1)
                     {
                         Owner.toolusbPort.Items.Add(port);
                     }
