@@ -104,7 +104,7 @@ namespace tests
         {
             var s = Filled();
             var detail = new Device_detail { Product_Name = "prod", Version = "v1" };
-            Assert.Equal("", files.SaveDataInPDFFile(s, stem + ".xlsx", detail));
+            Assert.Equal("", files.SaveDataInExcelFile(s, stem + ".xlsx", detail));
             Assert.True(File.Exists(stem + ".bin"));
 
             using (var book = new ExcelPackage(new FileInfo(stem + ".xlsx")))

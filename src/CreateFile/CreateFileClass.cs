@@ -23,7 +23,7 @@ namespace CreateFile
         /// Written as the two-row banner at the top of the settings and combined reports. An empty
         /// value still gets its merged, styled cell.
         /// </summary>
-        public string CompanyNAme = "";
+        public string CompanyName = "";
         #region verable
 
         /// <summary>
@@ -31,17 +31,17 @@ namespace CreateFile
         /// appends one row below the previous one. It goes back to 1 only when a new workbook is
         /// started.
         /// </summary>
-        int DAshPDFrowinc = 1;
+        int DashRowInc = 1;
         /// <summary>
         /// The last row DashDataFill wrote to. When the row changes, the column cursor goes back to
         /// 1.
         /// </summary>
-        int DAshPDFrow = 0;
+        int DashRow = 0;
         /// <summary>
-        /// Next free column on DAshPDFrow. Each DashDataFill call moves it past the cells it
+        /// Next free column on DashRow. Each DashDataFill call moves it past the cells it
         /// merged.
         /// </summary>
-        int DAshPDFCol = 0;
+        int DashCol = 0;
 
         /// <summary>
         /// Kept between calls so rows can be appended. It is created when the target file is
@@ -52,9 +52,9 @@ namespace CreateFile
 
         /// <summary>
         /// Row and column cursors shared by DataFill across every report method. Callers reset
-        /// PDFrow to 0 so the first write starts again at column 1.
+        /// SheetRow to 0 so the first write starts again at column 1.
         /// </summary>
-        int PDFrow = 0, PDFCol = 0;
+        int SheetRow = 0, SheetCol = 0;
 
         #endregion verable
 
@@ -97,19 +97,19 @@ namespace CreateFile
                 {
                     // The header always goes in row 1. The first data row is then row 2, because
                     // of the increment below.
-                    DAshPDFrowinc = 1;
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 4, "Rec Time", "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.DName, "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Faults status", "H", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Waring status", "H", 0);
+                    DashRowInc = 1;
+                    DashDataFill(ref worksheet, ref DashRowInc, 4, "Rec Time", "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Pressure.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Temperature.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Fuellevel.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.oiltemp.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.RPM.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.DueServiceHour.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.VolBattery.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.chgaltvolt.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.GenRunHour.DName, "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 8, "Faults status", "H", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 8, "Waring status", "H", 0);
                     // Freezes row 1, so the header stays visible while the recording grows
                     // downward.
                     worksheet.View.FreezePanes(2, 1);
@@ -117,10 +117,10 @@ namespace CreateFile
                 }
                 // Moves to the next row before writing. DashDataFill sees the new row number and
                 // starts again at column 1.
-                DAshPDFrowinc++;
+                DashRowInc++;
                 // A two-digit year and a 24-hour clock, in the text form written to the cell. The
                 // value is stored as text, not as an Excel date.
-                DashDataFill(ref worksheet, ref DAshPDFrowinc, 4, DateTime.Now.ToString("dd/MM/yy HH:mm:ss"), "N", 0);
+                DashDataFill(ref worksheet, ref DashRowInc, 4, DateTime.Now.ToString("dd/MM/yy HH:mm:ss"), "N", 0);
 
                 string faultNames, warningNames;
                 #region dashboard data string
@@ -129,22 +129,22 @@ namespace CreateFile
                 // stays empty.
                 if (_Dashboard.Rec_DashStatus.PresentString != "")
                 {
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 18, _Dashboard.Rec_DashStatus.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 18, _Dashboard.Rec_DashStatus.PresentString, "N", 0);
 
                 }
                 else
                 {
                     // Same order and widths as the header row, so each value lands under its name.
                     // Reordering one list without the other shifts the columns.
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.PresentString, "N", 0);
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Pressure.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Temperature.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.Fuellevel.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.oiltemp.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.RPM.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.DueServiceHour.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.VolBattery.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.chgaltvolt.PresentString, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 3, _Dashboard.GenRunHour.PresentString, "N", 0);
 
                     // Names of every active fault, each followed by " - ", so a non-empty string
                     // always ends in a separator. A flag counts as active only when its
@@ -182,7 +182,7 @@ namespace CreateFile
 
                     // Written even when empty, which keeps the border and column layout the same
                     // on every row.
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, faultNames, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 8, faultNames, "N", 0);
                     // Warnings are collected in the same way as faults, only for flags equal to 1.
                     warningNames = "";
                     if (_Dashboard.Warn_FuelOpenwarn.Presentlong == 1) warningNames += _Dashboard.Warn_FuelOpenwarn.DName + " - ";
@@ -195,7 +195,7 @@ namespace CreateFile
                     if (_Dashboard.Warn_BatteryVoltwarn.Presentlong == 1) warningNames += _Dashboard.Warn_BatteryVoltwarn.DName + " - ";
                     if (_Dashboard.Warn_SENSOR_COMMON_WARN.Presentlong == 1) warningNames += _Dashboard.Warn_SENSOR_COMMON_WARN.DName + " - ";
 
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, warningNames, "N", 0);
+                    DashDataFill(ref worksheet, ref DashRowInc, 8, warningNames, "N", 0);
                 }
                 #endregion dashboard data
                 // SaveAs rewrites the whole workbook each time, including every row appended so
@@ -224,28 +224,28 @@ namespace CreateFile
 
             // Cursor rule: consecutive calls on the same row place cells side by side. A new row
             // number resets the column to 1.
-            if (DAshPDFrow != row)
+            if (DashRow != row)
             {
-                DAshPDFrow = row;
-                DAshPDFCol = 1;
+                DashRow = row;
+                DashCol = 1;
             }
 
             // "H" is compared without regard to case. Any other value is treated as a normal data
             // cell.
             if (heading.ToUpper() == "H")
             {
-                worksheet.Cells[row, DAshPDFCol].Style.Font.Bold = true;
-                worksheet.Cells[row, DAshPDFCol].Style.Font.Italic = true;
-                worksheet.Cells[row, DAshPDFCol].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
+                worksheet.Cells[row, DashCol].Style.Font.Bold = true;
+                worksheet.Cells[row, DashCol].Style.Font.Italic = true;
+                worksheet.Cells[row, DashCol].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
 
                 // Header fill colour, shared with DataFill, so both kinds of report look the same.
-                worksheet.Cells[row, DAshPDFCol].Style.Fill.BackgroundColor.SetColor(System.Drawing.ColorTranslator.FromHtml("#dbeef4"));
+                worksheet.Cells[row, DashCol].Style.Fill.BackgroundColor.SetColor(System.Drawing.ColorTranslator.FromHtml("#dbeef4"));
 
-                worksheet.Cells[row, DAshPDFCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DashCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
 
-                worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                worksheet.Cells[row, DAshPDFCol].Value = val;
+                worksheet.Cells[row, DashCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, DashCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                worksheet.Cells[row, DashCol].Value = val;
             }
             else
             {
@@ -255,41 +255,41 @@ namespace CreateFile
                 bool isnumber = double.TryParse(val, out fvalue);
                 if (isnumber)
                 {
-                    worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Right;
+                    worksheet.Cells[row, DashCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, DashCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Right;
 
 
                 }
                 else
                 {
-                    worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                    worksheet.Cells[row, DashCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, DashCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
 
                 }
-                worksheet.Cells[row, DAshPDFCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DashCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
 
-                worksheet.Cells[row, DAshPDFCol].Value = val;
+                worksheet.Cells[row, DashCol].Value = val;
             }
             // Merges nocol cells to the right, starting at the current column. Example: nocol 4 at
             // column 1 merges A:D, and the next cell starts at column 5.
             if (nocol >= 1)
             {
 
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Style.WrapText = true;
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DashCol, row, DashCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, DashCol, row, DashCol + nocol - 1].Style.WrapText = true;
+                worksheet.Cells[row, DashCol, row, DashCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
             }
             // A positive sizerow also merges downward and moves the caller's row to the last
             // merged row. Example: sizerow 2 at row 1 leaves row at 2.
             if (sizerow > 0)
             {
-                worksheet.Cells[row, DAshPDFCol, row + sizerow - 1, DAshPDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, DAshPDFCol, row + sizerow - 1, DAshPDFCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DashCol, row + sizerow - 1, DashCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, DashCol, row + sizerow - 1, DashCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                 row += sizerow - 1;
             }
             // Moves the column past the merged block. With nocol 0 the next call would write into
             // the same cell.
-            DAshPDFCol += nocol;
+            DashCol += nocol;
             #endregion vidalisation
 
 
@@ -550,7 +550,7 @@ namespace CreateFile
             // An empty string means every setting was read.
             return outerr;
         }
-        #region pdf
+        #region settings and reports
 
         /// <summary>
         /// Writes one setting as a length-prefixed string: the double for settings without a value
@@ -812,7 +812,7 @@ namespace CreateFile
         /// <param name="Filename"></param>
         /// <param name="dl"></param>
         /// <returns></returns>
-        public string SaveDataInPDFFile(Device_parameter.EditClass_para _EditSetting, string Filename, Device_parameter.Device_detail dl)
+        public string SaveDataInExcelFile(Device_parameter.EditClass_para _EditSetting, string Filename, Device_parameter.Device_detail dl)
         {
             _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(10));
             string outerr = "";
@@ -821,7 +821,7 @@ namespace CreateFile
             {
                 // Resets the shared cursor, so the first DataFill call starts at column 1 whatever
                 // an earlier report left behind.
-                PDFrow = 0;
+                SheetRow = 0;
                 ExcelPackage _CombineExcelPackage = new ExcelPackage();
                 _CombineExcelPackage.Workbook.Worksheets.Add("Setting");
                 ExcelWorksheet worksheet = _CombineExcelPackage.Workbook.Worksheets["Setting"];
@@ -835,7 +835,7 @@ namespace CreateFile
 
                 // A 10-column banner merged over two rows. DataFill leaves row at 2, and the += 2
                 // below moves it to 4 for the title line.
-                DataFill(ref worksheet, ref row, 10, CompanyNAme, "H", 2);
+                DataFill(ref worksheet, ref row, 10, CompanyName, "H", 2);
 
                 row += 2;
                 DataFill(ref worksheet, ref row, 10, "File Generated by Soft:- " + dl.Product_Name.ToUpper() + " " + dl.Version.ToUpper(), "H");
@@ -871,8 +871,8 @@ namespace CreateFile
         /// </summary>
         /// <param name="worksheet"></param>
         /// <param name="row"></param>
-        /// <param name="_PDFEditSetting"></param>
-        void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, Device_parameter.EditClass_para _PDFEditSetting)
+        /// <param name="_EditSetting"></param>
+        void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, Device_parameter.EditClass_para _EditSetting)
         {
             // Leaves a blank row before the title. row always points at the last row written.
             row++;
@@ -887,212 +887,212 @@ namespace CreateFile
 
             row++;
             DataFill(ref worksheet, ref row, 10, "System Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CAN_CONN);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CAN_CONN);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_SOL_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_4_20_RANGE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_R10);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_V10);
-
-
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_R10);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_V10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_SOL_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_4_20_RANGE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_R10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_V10);
 
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_R10);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_V10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_R10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_V10);
 
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V2);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V3);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V4);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V5);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V6);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V7);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V8);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V9);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_R10);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_V10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_R10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_V10);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_SENS_OPEN_FUNC);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CONFIG_RELAY1);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_1_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_1_POL);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_2_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_2_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_3_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_3_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_4_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_4_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_5_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_5_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_6_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_6_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_7_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_7_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_8_TYPE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_D_IN_8_POL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_PULSE_PER_REV);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V2);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V3);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V4);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V5);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V6);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V7);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V8);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V9);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_R10);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_V10);
+
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_SENS_OPEN_FUNC);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CONFIG_RELAY1);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_1_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_1_POL);
+
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_2_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_2_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_3_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_3_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_4_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_4_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_5_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_5_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_6_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_6_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_7_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_7_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_8_TYPE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_D_IN_8_POL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_PULSE_PER_REV);
 
             // A block title takes a row of its own and does not use a serial number.
             row++;
             DataFill(ref worksheet, ref row, 10, "Engine Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_OVER_RPM);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_OVER_RPM_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_UNDER_RPM);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_UNDER_RPM_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_RPM_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_RPM_Source);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_OVER_RPM);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_OVER_RPM_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_UNDER_RPM);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_UNDER_RPM_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_RPM_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_RPM_Source);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_PICKUP_RPM);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SW);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SENS);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_GEN_C_DIS_ALT_VOL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_PICKUP_RPM);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_C_DIS_LLOP_SW);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_C_DIS_LLOP_SENS);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_GEN_C_DIS_ALT_VOL);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_SERVICE_HOUR_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CHOKE_PRE_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CHOKE_POST_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_PUMP_PRE_START_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_SERVICE_HOUR_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CHOKE_PRE_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CHOKE_POST_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_PUMP_PRE_START_TIME);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_LEVEL_WARN);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_WARN_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_LEVEL_TRIP);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_LEVEL_WARN);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_WARN_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_LEVEL_TRIP);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_TRIP_DELAY);
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_LOW_TRIP);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_TRIP_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_LLOP_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HWT_Action);
-
-
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_OIL_TIME_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_1_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_1_Action);
-
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_2_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_2_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_3_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_3_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_4_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_4_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_5_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_5_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_6_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_6_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_7_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_7_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_8_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DIN_8_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_LOW_TRIP);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_LLOP_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HWT_Action);
 
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CHARGING_VOL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CHARGING_DELAY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CHARGING_Action);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_HOOTER_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_OIL_TIME_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_1_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_1_Action);
+
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_2_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_2_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_3_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_3_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_4_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_4_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_5_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_5_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_6_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_6_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_7_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_7_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_8_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DIN_8_Action);
 
 
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CRANK_ON_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CRANK_OFF_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_NO_OF_CRANK);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_FUEL_SOL_TIME);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_AUTO_SCROLL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_BL_DIM);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_CONTRAST);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_BATT_UNDER_VOL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_BATT_OVER_VOL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CHARGING_VOL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CHARGING_DELAY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CHARGING_Action);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_HOOTER_TIME);
+
+
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CRANK_ON_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CRANK_OFF_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_NO_OF_CRANK);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_FUEL_SOL_TIME);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_AUTO_SCROLL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_BL_DIM);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_CONTRAST);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_BATT_UNDER_VOL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_BATT_OVER_VOL);
 
             row++;
             DataFill(ref worksheet, ref row, 10, "Annuciation Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_HWT);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_LLOP);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_OIL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_FUEL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_RPM);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_RWL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_OIL_LEVEL);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_UNIT_OK);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_ANN_ENGINE_RUNNING);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_HWT);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_LLOP);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_OIL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_FUEL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_RPM);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_RWL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_OIL_LEVEL);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_UNIT_OK);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_ANN_ENGINE_RUNNING);
 
 
             row++;
             DataFill(ref worksheet, ref row, 10, "Communication Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_DEVICE_ID);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_BAUD_RATE);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_PARITY);
-            EditFill(ref worksheet, ref row, ref count, _PDFEditSetting.Edit_STOP_BIT);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_DEVICE_ID);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_BAUD_RATE);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_PARITY);
+            EditFill(ref worksheet, ref row, ref count, _EditSetting.Edit_STOP_BIT);
 
 
         }
@@ -1103,58 +1103,58 @@ namespace CreateFile
         /// <param name="worksheet"></param>
         /// <param name="row"></param>
         /// <param name="counting"></param>
-        /// <param name="_PDFEditSetting"></param>
-        public void EditFill(ref ExcelWorksheet worksheet, ref int row, ref int counting, Communicate.Para_Dis _PDFEditSetting)
+        /// <param name="setting"></param>
+        public void EditFill(ref ExcelWorksheet worksheet, ref int row, ref int counting, Communicate.Para_Dis setting)
         {
             // Each setting starts a new row, so DataFill starts again at column 1.
             row++;
             // Pre-increment: the first setting is numbered 1.
             DataFill(ref worksheet, ref row, 1, "" + ++counting, "H");
-            DataFill(ref worksheet, ref row, 5, _PDFEditSetting.DName, "N");
+            DataFill(ref worksheet, ref row, 5, setting.DName, "N");
 
-            if (_PDFEditSetting.collvalue == null)
+            if (setting.collvalue == null)
             {
 
                 // The stored number is compared after scaling by div. For example, 655.35 with div
                 // 100 gives 65535 and is shown as "Disable". Because the product is a double, a
                 // value that is not exact does not match.
-                if (_PDFEditSetting.PresentFloat * _PDFEditSetting.div == 65535)
+                if (setting.PresentFloat * setting.div == 65535)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
                 else
                 {
                     // Shows as many decimals as div has zeros. For example, div 100 gives "100",
                     // which is 3 characters, so the format is "0.00" and 12.5 shows as "12.50".
                     // This assumes div is a power of ten.
-                    if (_PDFEditSetting.div > 1)
+                    if (setting.div > 1)
                     {
-                        string divText = _PDFEditSetting.div.ToString();
+                        string divText = setting.div.ToString();
                         string format = "0.";
                         for (int i = 0; i < divText.Length - 1; i++)
                             format += "0";
-                        DataFill(ref worksheet, ref row, 3, _PDFEditSetting.PresentFloat.ToString(format), "N");
+                        DataFill(ref worksheet, ref row, 3, setting.PresentFloat.ToString(format), "N");
                     }
                     else
-                        DataFill(ref worksheet, ref row, 3, _PDFEditSetting.PresentFloat.ToString(), "N");
+                        DataFill(ref worksheet, ref row, 3, setting.PresentFloat.ToString(), "N");
 
 
                 }
             }
             // Settings with a list show the entry at index Presentlong. Both -1 and 65535 mean
             // "Disable" and are never used as an index; any other index outside the list throws.
-            if (_PDFEditSetting.collvalue != null)
+            if (setting.collvalue != null)
             {
-                if (_PDFEditSetting.Presentlong == -1)
+                if (setting.Presentlong == -1)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
-                else if (_PDFEditSetting.Presentlong == 65535)
+                else if (setting.Presentlong == 65535)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
                 else
-                    DataFill(ref worksheet, ref row, 3, _PDFEditSetting.collvalue[Convert.ToInt32(_PDFEditSetting.Presentlong)], "N");
+                    DataFill(ref worksheet, ref row, 3, setting.collvalue[Convert.ToInt32(setting.Presentlong)], "N");
             }
 
 
 
             // The unit fills the tenth column, which closes the row.
-            DataFill(ref worksheet, ref row, 1, _PDFEditSetting.lblUnit, "N");
+            DataFill(ref worksheet, ref row, 1, setting.lblUnit, "N");
 
 
 
@@ -1178,37 +1178,37 @@ namespace CreateFile
             try
             {
                 // Resets the shared cursor so this report starts at column 1.
-                PDFrow = 0;
+                SheetRow = 0;
                 ExcelPackage _CombineExcelPackage = new ExcelPackage();
                 _CombineExcelPackage.Workbook.Worksheets.Add("Combine");
                 ExcelWorksheet worksheet = _CombineExcelPackage.Workbook.Worksheets["Combine"];
                 worksheet.Protection.IsProtected = true;
                 worksheet.View.ShowGridLines = false;
-                int pdfrow = 1;
+                int row = 1;
 
                 // Same two-row banner as the settings report, so rows 1 and 2 are merged and
                 // writing goes on from row 4.
-                DataFill(ref worksheet, ref pdfrow, 10, CompanyNAme, "H", 2);
+                DataFill(ref worksheet, ref row, 10, CompanyName, "H", 2);
 
-                pdfrow += 2;
-                DataFill(ref worksheet, ref pdfrow, 10, "File Generated by Soft:- " + _dd.Product_Name.ToUpper() + " " + _dd.Version.ToUpper(), "H");
-                pdfrow++;
+                row += 2;
+                DataFill(ref worksheet, ref row, 10, "File Generated by Soft:- " + _dd.Product_Name.ToUpper() + " " + _dd.Version.ToUpper(), "H");
+                row++;
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(10));
-                RTCDevice(ref worksheet, ref pdfrow, _rtc);
+                RTCDevice(ref worksheet, ref row, _rtc);
                 // Each section starts a new row itself. The += 2 leaves a gap between sections.
-                pdfrow += 2;
+                row += 2;
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(15));
-                Dash_Data_One_Time(ref worksheet, ref pdfrow, _Dashboard);
-                pdfrow += 2;
+                Dash_Data_One_Time(ref worksheet, ref row, _Dashboard);
+                row += 2;
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(25));
                 // Reuses the settings table, so both reports lay out their settings the same way.
-                DeviceSetingList(ref worksheet, ref pdfrow, _EditSetting);
-                pdfrow += 2;
+                DeviceSetingList(ref worksheet, ref row, _EditSetting);
+                row += 2;
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(40));
-                EventList(ref worksheet, ref pdfrow, _Event);
-                pdfrow += 2;
+                EventList(ref worksheet, ref row, _Event);
+                row += 2;
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(70));
-                FaultList(ref worksheet, ref pdfrow, _Fault);
+                FaultList(ref worksheet, ref row, _Fault);
                 _UpdateProgressEventHandler(this, new Device_parameter.UpdateProgressEventArgs(90));
                 // Removes the old file first, so the saved workbook holds only this report.
                 if (File.Exists(Filename))
@@ -1421,35 +1421,35 @@ namespace CreateFile
         {
             #region vidalisation
 
-            if (PDFrow != row)
+            if (SheetRow != row)
             {
-                PDFrow = row;
-                PDFCol = 1;
+                SheetRow = row;
+                SheetCol = 1;
             }
 
             // "H" gives a heading style. "LEFT" gives a left-aligned text cell. Any other value
             // gives a data cell aligned by whether it parses as a number. Case is ignored.
             if (heading.ToUpper() == "H")
             {
-                worksheet.Cells[row, PDFCol].Style.Font.Bold = true;
-                worksheet.Cells[row, PDFCol].Style.Font.Italic = true;
-                worksheet.Cells[row, PDFCol].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
+                worksheet.Cells[row, SheetCol].Style.Font.Bold = true;
+                worksheet.Cells[row, SheetCol].Style.Font.Italic = true;
+                worksheet.Cells[row, SheetCol].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
 
-                worksheet.Cells[row, PDFCol].Style.Fill.BackgroundColor.SetColor(System.Drawing.ColorTranslator.FromHtml("#dbeef4"));
+                worksheet.Cells[row, SheetCol].Style.Fill.BackgroundColor.SetColor(System.Drawing.ColorTranslator.FromHtml("#dbeef4"));
 
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, SheetCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
 
-                worksheet.Cells[row, PDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, SheetCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, SheetCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                worksheet.Cells[row, SheetCol].Value = val;
             }
             else if (heading.ToUpper() == "LEFT")
             {
 
-                worksheet.Cells[row, PDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, SheetCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, SheetCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
+                worksheet.Cells[row, SheetCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, SheetCol].Value = val;
             }
             else
             {
@@ -1459,43 +1459,43 @@ namespace CreateFile
                 bool isnumber = double.TryParse(val, out fvalue);
                 if (isnumber)
                 {
-                    worksheet.Cells[row, PDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Right;
+                    worksheet.Cells[row, SheetCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, SheetCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Right;
 
 
                 }
                 else
                 {
-                    worksheet.Cells[row, PDFCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                    worksheet.Cells[row, SheetCol].Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, SheetCol].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
 
                 }
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, SheetCol].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
 
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, SheetCol].Value = val;
             }
             // Every caller here passes nocol of at least 1, so each value gets a merged, wrapped
             // and bordered cell.
             if (nocol >= 1)
             {
 
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Style.WrapText = true;
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, SheetCol, row, SheetCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, SheetCol, row, SheetCol + nocol - 1].Style.WrapText = true;
+                worksheet.Cells[row, SheetCol, row, SheetCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
             }
             if (sizerow > 0)
             {
                 // This range covers the one-row merge made above, so the block ends up as a single
                 // merged area. Example: row 1, nocol 10, sizerow 2 merges A1:J2.
-                worksheet.Cells[row, PDFCol, row + sizerow - 1, PDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, PDFCol, row + sizerow - 1, PDFCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
+                worksheet.Cells[row, SheetCol, row + sizerow - 1, SheetCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, SheetCol, row + sizerow - 1, SheetCol + nocol - 1].Style.Border.BorderAround(OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                 // Leaves row on the last merged row. Callers then add 1 or 2 to move past the
                 // block.
                 row += sizerow - 1;
             }
             // Moves the cursor past this block, so the next call on the same row starts right
             // after it.
-            PDFCol += nocol;
+            SheetCol += nocol;
             #endregion vidalisation
 
 

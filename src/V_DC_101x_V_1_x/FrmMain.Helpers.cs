@@ -550,8 +550,8 @@ namespace V_DC_101x_V_1_x
             public FrmMain Owner;
 
             /// <summary>
-            /// DeviceSetting is called with option 1 here and its settings go to the PDF. Nothing
-            /// is written if that call returns a message.
+            /// DeviceSetting is called with option 1 here and its settings go to the Excel and .bin
+            /// files. Nothing is written if that call returns a message.
             /// </summary>
             public void Run()
             {
