@@ -56,17 +56,17 @@ namespace V_DC_101x_V_1_x
         }
 
         /// <summary>
-        /// Draws a solid border in fontch around the signal label each time it paints. Change
-        /// fontch and invalidate the label to recolour it.
+        /// Draws a solid border in borderColor around the signal label each time it paints. Change
+        /// borderColor and invalidate the label to recolour it.
         /// </summary>
         private sealed class SignalBorderPainter
         {
-            public Color fontch;
+            public Color borderColor;
             public FrmMain Owner;
 
             public void Paint(object s, PaintEventArgs e)
             {
-                ControlPaint.DrawBorder(e.Graphics, Owner.rsdisplbl_signal.DisplayRectangle, fontch, ButtonBorderStyle.Solid);
+                ControlPaint.DrawBorder(e.Graphics, Owner.rsdisplbl_signal.DisplayRectangle, borderColor, ButtonBorderStyle.Solid);
             }
         }
 
@@ -97,23 +97,12 @@ namespace V_DC_101x_V_1_x
         /// </summary>
         private sealed class LabelBorderPainter
         {
-            public Color fontch;
+            public Color borderColor;
             public Label lbl;
 
             public void Paint(object s, PaintEventArgs e)
             {
-                ControlPaint.DrawBorder(e.Graphics, lbl.DisplayRectangle, fontch, ButtonBorderStyle.Solid);
-            }
-        }
-
-        private sealed class ValueLabelBorderPainter
-        {
-            public Color fontch;
-            public Label lbl;
-
-            public void Paint(object s, PaintEventArgs e)
-            {
-                ControlPaint.DrawBorder(e.Graphics, lbl.DisplayRectangle, fontch, ButtonBorderStyle.Solid);
+                ControlPaint.DrawBorder(e.Graphics, lbl.DisplayRectangle, borderColor, ButtonBorderStyle.Solid);
             }
         }
 
@@ -558,7 +547,7 @@ namespace V_DC_101x_V_1_x
                 Owner.ForStillworking(1);
                 EditClass_para settings = new EditClass_para();
                 string result = Owner.DeviceSetting(ref settings, 1);
-                if (result == "") result = Owner._cFile.SaveDataInPDFFile(settings, filename, Owner._device_details);
+                if (result == "") result = Owner._cFile.SaveDataInExcelFile(settings, filename, Owner._device_details);
                 if (result == "") result = "File Saved in Bin and Excel format";
                 Owner.Status(result);
                 Owner.ForStillworking(0);

@@ -55,7 +55,7 @@ namespace V_DC_101x_V_1_x
             chk_BATT_UNDER_VOL.CheckedChanged += handlers.BattUnderVolChanged;
             chk_BATT_OVER_VOL.CheckedChanged += handlers.BattOverVolChanged;
 
-            _signalPainter = new SignalBorderPainter { fontch = Color.Gray, Owner = this };
+            _signalPainter = new SignalBorderPainter { borderColor = Color.Gray, Owner = this };
             rsdisplbl_signal.Paint += _signalPainter.Paint;
 
             _portList = new PortListRefresher { Comm = new Communication(), Owner = this };
@@ -307,7 +307,7 @@ namespace V_DC_101x_V_1_x
                 _flagPainters.Add(lbl, painter);
             }
             bool on = flag.Presentlong == 1;
-            painter.fontch = on ? Color.Red : Color.Gray;
+            painter.borderColor = on ? Color.Red : Color.Gray;
             lbl.BackColor = on ? Color.Red : Color.Transparent;
             lbl.ForeColor = on ? Color.White : Color.Black;
             lbl.Invalidate();
@@ -325,8 +325,8 @@ namespace V_DC_101x_V_1_x
                     Invoke(new _LBLSignal(LBLSignal), state);
                     return;
                 }
-                _signalPainter.fontch = state == 1 ? Color.Green : Color.Red;
-                rsdisplbl_signal.ForeColor = _signalPainter.fontch;
+                _signalPainter.borderColor = state == 1 ? Color.Green : Color.Red;
+                rsdisplbl_signal.ForeColor = _signalPainter.borderColor;
                 rsdisplbl_signal.Invalidate();
             }
             catch
