@@ -14,8 +14,8 @@ namespace Device_parameter
         /// Item indexes that the HWT and FUEL sensor-type lists show while their "Disable" box is
         /// ticked (read by the form's Selection_Disable).
         /// </summary>
-        public int G_UNDER_RPM_OFF = 0;
-        public int FUEL_PRESSURE1 = 0;
+        public int HWT_SENSOR_OFF = 0;
+        public int FUEL_SENSOR_OFF = 0;
         /// <summary>
         /// The fields are grouped as they appear in the constructor: sensor selection and curves,
         /// inputs and relay, RPM, timers, trip levels and actions, display, battery, annunciators

@@ -18,8 +18,8 @@ namespace V_DC_101x_V_1_x
             Device_parameter.EditClass_para defaults = new Device_parameter.EditClass_para();
             
             // Ticking marks the HWT sensor type as off: the combo box is greyed out and shows the
-            // item at index defaults.G_UNDER_RPM_OFF. Unticking only re-enables the combo box and leaves
-            // its text as it is.
+            // item at index defaults.HWT_SENSOR_OFF. Unticking only re-enables the combo box and
+            // leaves its text as it is.
             chk_HWT_SENSOR_TYPE.CheckedChanged += new EventHandler((sender, e) =>
             {
                 if (sender is CheckBox check)
@@ -48,8 +48,8 @@ namespace V_DC_101x_V_1_x
                         {
                             // Items[...] is typed object, so this is a reference comparison
                             // against null and not a string comparison.
-                            if(combo.Items[defaults.G_UNDER_RPM_OFF] != converted)
-                                combo.Text = combo.Items[defaults.G_UNDER_RPM_OFF].ToString();
+                            if(combo.Items[defaults.HWT_SENSOR_OFF] != converted)
+                                combo.Text = combo.Items[defaults.HWT_SENSOR_OFF].ToString();
                         }
                         catch(Exception ex)
                         {
@@ -93,7 +93,7 @@ namespace V_DC_101x_V_1_x
             });
 
             // Same as the HWT handler, but the off text comes from the item at index
-            // defaults.FUEL_PRESSURE1.
+            // defaults.FUEL_SENSOR_OFF.
             chk_FUEL_SENSOR_TYPE.CheckedChanged += new EventHandler((sender, e) =>
             {
                 if (sender is CheckBox check)
@@ -110,12 +110,12 @@ namespace V_DC_101x_V_1_x
                     // 체크박스의 상태가 변함에 따라 On, Off 콤보박스의 데이터 설정
                     if (check.Checked == true)
                     {
-                        // An out-of-range FUEL_PRESSURE1 index is reported as a warning and the
+                        // An out-of-range FUEL_SENSOR_OFF index is reported as a warning and the
                         // combo box is left disabled with its previous text.
                         try
                         {
-                            if(combo.Items[defaults.FUEL_PRESSURE1] != converted)
-                                combo.Text = combo.Items[defaults.FUEL_PRESSURE1].ToString();
+                            if(combo.Items[defaults.FUEL_SENSOR_OFF] != converted)
+                                combo.Text = combo.Items[defaults.FUEL_SENSOR_OFF].ToString();
                         }
                         catch(Exception ex)
                         {
