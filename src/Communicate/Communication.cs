@@ -532,8 +532,8 @@ namespace Communicate
                 if (destinationArray.Length == 0)
                 {
                     destinationArray = new byte[] { 0, funcode, (byte)index, 0 };
-                    // framesLeft counts the frames still to start, so the flag is set on the frame that
-                    // will be the last one.
+                    // framesLeft counts the frames still to start, so the flag is set on the frame
+                    // that will be the last one.
                     if (framesLeft <= 1)
                     {
                         destinationArray[3] = 0x40;
